@@ -1,0 +1,7 @@
+namespace BrasaTo.Models.DTO
+{
+    public class LiveAuthDTO
+    {
+        public string RoadToken { get; set; }
+    }
+}

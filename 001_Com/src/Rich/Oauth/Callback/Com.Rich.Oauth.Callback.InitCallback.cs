@@ -8,6 +8,15 @@ using Java.Lang;
 
 namespace Com.Rich.Oauth.Callback {
 
+	[Register ("com/rich/oauth/callback/InitCallback", "", "Com.Rich.Oauth.Callback.IInitCallbackInvoker")]
+	public partial interface IInitCallback : IJavaObject, IJavaPeerable {
+		[Register ("onInitFailure", "(Ljava/lang/String;)V", "GetOnInitFailure_Ljava_lang_String_Handler:Com.Rich.Oauth.Callback.IInitCallbackInvoker, Xamarin.Android.OauthSDK")]
+		void OnInitFailure (string? p0);
+
+		[Register ("onInitSuccess", "()V", "GetOnInitSuccessHandler:Com.Rich.Oauth.Callback.IInitCallbackInvoker, Xamarin.Android.OauthSDK")]
+		void OnInitSuccess ();
+	}
+
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.rich.oauth.callback']/interface[@name='InitCallback']"
 	[Register ("com/rich/oauth/callback/InitCallback", DoNotGenerateAcw=true)]
 	internal class IInitCallbackInvoker : global::Java.Lang.Object, IInitCallback {

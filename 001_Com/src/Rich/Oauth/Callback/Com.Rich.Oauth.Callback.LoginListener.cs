@@ -8,6 +8,36 @@ using Java.Lang;
 
 namespace Com.Rich.Oauth.Callback {
 
+	[Register ("com/rich/oauth/callback/LoginListener", "", "Com.Rich.Oauth.Callback.ILoginListenerInvoker")]
+	public partial interface ILoginListener : IJavaObject, IJavaPeerable {
+		[Register ("onAccesscodeFailureListener", "(Ljava/lang/String;I)V", "GetOnAccesscodeFailureListener_Ljava_lang_String_IHandler:Com.Rich.Oauth.Callback.ILoginListenerInvoker, Xamarin.Android.OauthSDK")]
+		void OnAccesscodeFailureListener (string? p0, int p1);
+
+		[Register ("onAccesscodeSuccessListener", "(Ljava/lang/String;I)V", "GetOnAccesscodeSuccessListener_Ljava_lang_String_IHandler:Com.Rich.Oauth.Callback.ILoginListenerInvoker, Xamarin.Android.OauthSDK")]
+		void OnAccesscodeSuccessListener (string? p0, int p1);
+
+		[Register ("onBackPressedListener", "()V", "GetOnBackPressedListenerHandler:Com.Rich.Oauth.Callback.ILoginListenerInvoker, Xamarin.Android.OauthSDK")]
+		void OnBackPressedListener ();
+
+		[Register ("onLoginClick", "(Landroid/content/Context;Lorg/json/JSONObject;)V", "GetOnLoginClick_Landroid_content_Context_Lorg_json_JSONObject_Handler:Com.Rich.Oauth.Callback.ILoginListenerInvoker, Xamarin.Android.OauthSDK")]
+		void OnLoginClick (global::Android.Content.Context? p0, global::Org.Json.JSONObject? p1);
+
+		[Register ("onLoginFailureListener", "(Ljava/lang/String;I)V", "GetOnLoginFailureListener_Ljava_lang_String_IHandler:Com.Rich.Oauth.Callback.ILoginListenerInvoker, Xamarin.Android.OauthSDK")]
+		void OnLoginFailureListener (string? p0, int p1);
+
+		[Register ("onLoginOtherWayListener", "(I)V", "GetOnLoginOtherWayListener_IHandler:Com.Rich.Oauth.Callback.ILoginListenerInvoker, Xamarin.Android.OauthSDK")]
+		void OnLoginOtherWayListener (int p0);
+
+		[Register ("onLoginSuccessListener", "(Ljava/lang/String;I)V", "GetOnLoginSuccessListener_Ljava_lang_String_IHandler:Com.Rich.Oauth.Callback.ILoginListenerInvoker, Xamarin.Android.OauthSDK")]
+		void OnLoginSuccessListener (string? p0, int p1);
+
+		[Register ("onPreLoginFailureListener", "(Ljava/lang/String;I)V", "GetOnPreLoginFailureListener_Ljava_lang_String_IHandler:Com.Rich.Oauth.Callback.ILoginListenerInvoker, Xamarin.Android.OauthSDK")]
+		void OnPreLoginFailureListener (string? p0, int p1);
+
+		[Register ("onPreLoginSuccessListener", "(Ljava/lang/String;I)V", "GetOnPreLoginSuccessListener_Ljava_lang_String_IHandler:Com.Rich.Oauth.Callback.ILoginListenerInvoker, Xamarin.Android.OauthSDK")]
+		void OnPreLoginSuccessListener (string? p0, int p1);
+	}
+
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.rich.oauth.callback']/interface[@name='LoginListener']"
 	[Register ("com/rich/oauth/callback/LoginListener", DoNotGenerateAcw=true)]
 	internal class ILoginListenerInvoker : global::Java.Lang.Object, ILoginListener {

@@ -5,6 +5,15 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Rich.Oauth.Callback {
+	[Register ("com/rich/oauth/callback/CertifiTokenCallback", "", "Com.Rich.Oauth.Callback.ICertifiTokenCallbackInvoker")]
+	public partial interface ICertifiTokenCallback : IJavaObject, IJavaPeerable {
+		[Register ("onGetCertifiTokenFailureResult", "(Ljava/lang/String;)V", "GetOnGetCertifiTokenFailureResult_Ljava_lang_String_Handler:Com.Rich.Oauth.Callback.ICertifiTokenCallbackInvoker, Xamarin.Android.OauthSDK")]
+		void OnGetCertifiTokenFailureResult (string? p0);
+
+		[Register ("onGetCertifiTokenSuccessResult", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnGetCertifiTokenSuccessResult_Ljava_lang_String_Ljava_lang_String_Handler:Com.Rich.Oauth.Callback.ICertifiTokenCallbackInvoker, Xamarin.Android.OauthSDK")]
+		void OnGetCertifiTokenSuccessResult (string? p0, string? p1);
+	}
+
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.rich.oauth.callback']/interface[@name='CertifiTokenCallback']"
 	[global::Android.Runtime.Register ("com/rich/oauth/callback/CertifiTokenCallback", DoNotGenerateAcw=true)]
 	internal class ICertifiTokenCallbackInvoker : global::Java.Lang.Object, ICertifiTokenCallback {

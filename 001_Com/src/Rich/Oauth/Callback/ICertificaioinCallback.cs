@@ -5,6 +5,15 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Rich.Oauth.Callback {
+	[Register ("com/rich/oauth/callback/CertificaioinCallback", "", "Com.Rich.Oauth.Callback.ICertificaioinCallbackInvoker")]
+	public partial interface ICertificaioinCallback : IJavaObject, IJavaPeerable {
+		[Register ("onPhoneNumberCertificationFailure", "(Ljava/lang/String;)V", "GetOnPhoneNumberCertificationFailure_Ljava_lang_String_Handler:Com.Rich.Oauth.Callback.ICertificaioinCallbackInvoker, Xamarin.Android.OauthSDK")]
+		void OnPhoneNumberCertificationFailure (string? p0);
+
+		[Register ("onPhoneNumberCertificationSuccess", "(Ljava/lang/String;)V", "GetOnPhoneNumberCertificationSuccess_Ljava_lang_String_Handler:Com.Rich.Oauth.Callback.ICertificaioinCallbackInvoker, Xamarin.Android.OauthSDK")]
+		void OnPhoneNumberCertificationSuccess (string? p0);
+	}
+
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.rich.oauth.callback']/interface[@name='CertificaioinCallback']"
 	[global::Android.Runtime.Register ("com/rich/oauth/callback/CertificaioinCallback", DoNotGenerateAcw=true)]
 	internal class ICertificaioinCallbackInvoker : global::Java.Lang.Object, ICertificaioinCallback {

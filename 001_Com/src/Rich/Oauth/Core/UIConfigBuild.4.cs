@@ -4,10 +4,8 @@ using Java.Interop;
 
 namespace Com.Rich.Oauth.Core {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.rich.oauth.core']/class[@name='UIConfigBuild']"
-	[global::Android.Runtime.Register ("com/rich/oauth/core/UIConfigBuild", DoNotGenerateAcw=true)]
 	public partial class UIConfigBuild : global::Java.Lang.Object {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.rich.oauth.core']/class[@name='UIConfigBuild.Builder']"
-		[global::Android.Runtime.Register ("com/rich/oauth/core/UIConfigBuild$Builder", DoNotGenerateAcw=true)]
 		public partial class Builder : global::Java.Lang.Object {
 
 #pragma warning disable 0169

@@ -5,38 +5,6 @@ using Java.Interop;
 namespace Com.Rich.Oauth.Core {
 	[global::Android.Runtime.Register ("com/rich/oauth/core/UIConfigBuild", DoNotGenerateAcw=true)]
 	public partial class UIConfigBuild : global::Java.Lang.Object {
-		static Delegate? cb_getClauseBaseColor;
-		static Delegate? cb_getClauseColor;
-		static Delegate? cb_getContentView;
-		static Delegate? cb_getFitsSystemWindows;
-		static Delegate? cb_isAutoClosAuthPage;
-		static Delegate? cb_isGravityCenter;
-		static Delegate? cb_isLoginbtnTextBold;
-		static Delegate? cb_isProtocolSeleted;
-		static Delegate? cb_isSwitchIsHide;
-		static Delegate? cb_getLogBtnMarginLeft;
-		static Delegate? cb_getLogBtnMarginRight;
-		static Delegate? cb_getLogBtnOffsetY;
-		static Delegate? cb_getLogBtnOffsetY_B;
-		static Delegate? cb_getLoginBtnBg;
-		static Delegate? cb_getLoginBtnText;
-		static Delegate? cb_getLoginBtnTextColor;
-		static Delegate? cb_getLoginBtnTextSize;
-		static Delegate? cb_getLoginButtonHight;
-		static Delegate? cb_getLoginButtonWidth;
-		static Delegate? cb_getNavColorBgColor;
-		static Delegate? cb_getNumFieldOffsetY;
-		static Delegate? cb_getNumFieldOffsetY_B;
-		static Delegate? cb_getNumberBold;
-		static Delegate? cb_getNumberColor;
-		static Delegate? cb_getNumberOffsetX;
-		static Delegate? cb_getNumberSize;
-		static Delegate? cb_getOuathStateTextColor;
-		static Delegate? cb_getPrivacyAnimation;
-		static Delegate? cb_getPrivacyAnimationBoolean;
-		static Delegate? cb_getPrivacyBookSymbol;
-		static Delegate? cb_getPrivacyColor;
-		static Delegate? cb_getPrivacyContentText;
 		static Delegate? cb_getPrivacyMarginLeft;
 		static Delegate? cb_getPrivacyMarginRight;
 		static Delegate? cb_getPrivacyNavBgColor;

@@ -8,6 +8,7 @@ using Android.Widget;
 
 namespace Com.Sylaro.Sso.Sdk.View
 {
+    [global::Android.Runtime.Register("com/sylaro/sso/sdk/view/AuthThemeConfig", DoNotGenerateAcw=true)]
     public partial class AuthThemeConfig : Java.Lang.Object
     {
 
@@ -17,6 +18,95 @@ namespace Com.Sylaro.Sso.Sdk.View
         /// renamed name surfaces only at run time, when a lookup fails.
         /// </summary>
         static readonly Java.Interop.JniPeerMembers _members = new Android.Runtime.XAPeerMembers("com/sylaro/sso/sdk/view/AuthThemeConfig", typeof(Com.Sylaro.Sso.Sdk.View.AuthThemeConfig));
+
+        internal static IntPtr class_ref {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+            get { return _members; }
+        }
+
+        protected override IntPtr ThresholdClass {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        protected override global::System.Type ThresholdType {
+            get { return _members.ManagedPeerType; }
+        }
+
+        protected AuthThemeConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+        {
+        }
+
+        static Delegate? cb_getBackPressedListener;
+        static Delegate? cb_getCheckBoxListener;
+        static Delegate? cb_getCheckBoxLocation;
+        static Delegate? cb_getCheckTipText;
+        static Delegate? cb_getCheckedImgHeight;
+        static Delegate? cb_getCheckedImgPath;
+        static Delegate? cb_getCheckedImgWidth;
+        static Delegate? cb_getClauseBaseColor;
+        static Delegate? cb_getClauseColor;
+        static Delegate? cb_getClauseLayoutResID;
+        static Delegate? cb_getClauseLayoutReturnID;
+        static Delegate? cb_getClauseName;
+        static Delegate? cb_getClauseName2;
+        static Delegate? cb_getClauseName3;
+        static Delegate? cb_getClauseName4;
+        static Delegate? cb_getClauseUrl;
+        static Delegate? cb_getClauseUrl2;
+        static Delegate? cb_getClauseUrl3;
+        static Delegate? cb_getClauseUrl4;
+        static Delegate? cb_getContentView;
+        static Delegate? cb_getLayoutResID;
+        static Delegate? cb_getLogBtnBackgroundPath;
+        static Delegate? cb_getLogBtnHeight;
+        static Delegate? cb_getLogBtnMarginLeft;
+        static Delegate? cb_getLogBtnMarginRight;
+        static Delegate? cb_getLogBtnOffsetY;
+        static Delegate? cb_getLogBtnOffsetY_B;
+        static Delegate? cb_getLogBtnText;
+        static Delegate? cb_getLogBtnTextColor;
+        static Delegate? cb_getLogBtnTextSize;
+        static Delegate? cb_getLogBtnWidth;
+        static Delegate? cb_getLoginClickListener;
+        static Delegate? cb_getNavColor;
+        static Delegate? cb_getNavReturnImgHeight;
+        static Delegate? cb_getNavReturnImgPath;
+        static Delegate? cb_getNavReturnImgScaleType;
+        static Delegate? cb_getNavReturnImgWidth;
+        static Delegate? cb_getNavTextColor;
+        static Delegate? cb_getNavTextSize;
+        static Delegate? cb_getNumFieldOffsetY;
+        static Delegate? cb_getNumFieldOffsetY_B;
+        static Delegate? cb_getNumberColor;
+        static Delegate? cb_getNumberOffsetX;
+        static Delegate? cb_getNumberSize;
+        static Delegate? cb_getPrivacy;
+        static Delegate? cb_getPrivacyAnimation;
+        static Delegate? cb_getPrivacyMarginLeft;
+        static Delegate? cb_getPrivacyMarginRight;
+        static Delegate? cb_getPrivacyOffsetY;
+        static Delegate? cb_getPrivacyOffsetY_B;
+        static Delegate? cb_getPrivacyTextSize;
+        static Delegate? cb_getStatusBarColor;
+        static Delegate? cb_getThemeId;
+        static Delegate? cb_getUncheckedImgPath;
+        static Delegate? cb_getWindowBottom;
+        static Delegate? cb_getWindowHeight;
+        static Delegate? cb_getWindowWidth;
+        static Delegate? cb_getWindowX;
+        static Delegate? cb_getWindowY;
+        static Delegate? cb_isBackButton;
+        static Delegate? cb_isFitsSystemWindows;
+        static Delegate? cb_isLightColor;
+        static Delegate? cb_isLogBtnTextBold;
+        static Delegate? cb_isNumberBold;
+        static Delegate? cb_isPrivacyBookSymbol;
+        static Delegate? cb_isPrivacyState;
+        static Delegate? cb_isPrivacyTextBold;
+        static Delegate? cb_isPrivacyTextGravityCenter;
 
         public virtual unsafe int StatusBarColor {
             // The name and the JNI signature "()I" tie this getter to the Java method. The third

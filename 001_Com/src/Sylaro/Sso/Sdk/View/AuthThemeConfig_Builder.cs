@@ -6,6 +6,54 @@ namespace Com.Sylaro.Sso.Sdk.View {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/class[@name='Builder']"
 	public partial class AuthThemeConfig {
 		public partial class Builder : global::Java.Lang.Object {
+			static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/sylaro/sso/sdk/view/AuthThemeConfig$Builder", typeof (Builder));
+			static Delegate? cb_build;
+			static Delegate? cb_setAppLanguageType_I;
+			static Delegate? cb_setAuthContentView_Landroid_view_View_;
+			static Delegate? cb_setAuthLayoutResID_I;
+			static Delegate? cb_setAuthPageActIn_Ljava_lang_String_Ljava_lang_String_;
+			static Delegate? cb_setAuthPageActOut_Ljava_lang_String_Ljava_lang_String_;
+			static Delegate? cb_setAuthPageWindowMode_II;
+			static Delegate? cb_setAuthPageWindowOffset_II;
+			static Delegate? cb_setBackButton_Z;
+			static Delegate? cb_setBackPressedListener_Lcom_sylaro_sso_sdk_view_BackPressedListener_;
+			static Delegate? cb_setCheckBoxImgPath_Ljava_lang_String_Ljava_lang_String_II;
+			static Delegate? cb_setCheckBoxListener_Lcom_sylaro_sso_sdk_view_CheckBoxListener_;
+			static Delegate? cb_setCheckBoxLocation_I;
+			static Delegate? cb_setCheckTipText_Ljava_lang_String_;
+			static Delegate? cb_setCheckedImgPath_Ljava_lang_String_;
+			static Delegate? cb_setClauseColor_II;
+			static Delegate? cb_setClauseLayoutResID_ILjava_lang_String_;
+			static Delegate? cb_setFitsSystemWindows_Z;
+			static Delegate? cb_setLogBtnClickListener_Lcom_sylaro_sso_sdk_view_LoginClickListener_;
+			static Delegate? cb_setLogBtnImgPath_Ljava_lang_String_;
+			static Delegate? cb_setLogBtnMargin_II;
+			static Delegate? cb_setLogBtnOffsetY_B_I;
+			static Delegate? cb_setLogBtnOffsetY_I;
+			static Delegate? cb_setLogBtnTextColor_I;
+			static Delegate? cb_setLogBtnText_Ljava_lang_String_;
+			static Delegate? cb_setLogBtnText_Ljava_lang_String_IIZ;
+			static Delegate? cb_setLogBtn_II;
+			static Delegate? cb_setNavColor_I;
+			static Delegate? cb_setNavTextColor_I;
+			static Delegate? cb_setNavTextSize_I;
+			static Delegate? cb_setNumFieldOffsetY_B_I;
+			static Delegate? cb_setNumFieldOffsetY_I;
+			static Delegate? cb_setNumberColor_I;
+			static Delegate? cb_setNumberOffsetX_I;
+			static Delegate? cb_setNumberSize_IZ;
+			static Delegate? cb_setPrivacyAlignment_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+			static Delegate? cb_setPrivacyAnimation_Ljava_lang_String_;
+			static Delegate? cb_setPrivacyBookSymbol_Z;
+			static Delegate? cb_setPrivacyMargin_II;
+			static Delegate? cb_setPrivacyOffsetY_B_I;
+			static Delegate? cb_setPrivacyOffsetY_I;
+			static Delegate? cb_setPrivacyState_Z;
+			static Delegate? cb_setPrivacyText_IIIZZ;
+			static Delegate? cb_setStatusBar_IZ;
+			static Delegate? cb_setThemeId_I;
+			static Delegate? cb_setUncheckedImgPath_Ljava_lang_String_;
+
 			/// <summary>
 			/// Every Java call below looks up its method through these members, keyed by the
 			/// name-and-signature string in each __id constant. It is hidden from the debugger and

@@ -54,7 +54,7 @@ namespace Com.Tencent.MM.Opensdk.Constants
         }
 
         [Register(".ctor", "()V", "")]
-        public ConstantsAPIWXWebPage() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ConstantsAPIWXWebPage() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string signature = "()V";
             // A nonzero handle here means the peer is already bound to a Java object, so no second
@@ -126,7 +126,7 @@ namespace Com.Tencent.MM.Opensdk.Constants
         }
 
         [Register(".ctor", "()V", "")]
-        public ConstantsAPIWXMiniProgram() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ConstantsAPIWXMiniProgram() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string signature = "()V";
             // Same rule as the web-page constructor: an already bound peer never creates another

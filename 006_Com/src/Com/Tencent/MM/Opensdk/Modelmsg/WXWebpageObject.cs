@@ -1,0 +1,91 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Tencent.MM.Opensdk.Modelmsg
+{
+    /// <summary>
+    /// A web page to share: WebpageUrl is the link WeChat opens when the shared card is tapped.
+    /// </summary>
+    [global::Android.Runtime.Register("com/tencent/mm/opensdk/modelmsg/WXWebpageObject", DoNotGenerateAcw = true)]
+    public class WXWebpageObject : global::Java.Lang.Object, global::Com.Tencent.MM.Opensdk.Modelmsg.WXMediaMessage.IMediaObject
+    {
+        internal new static nint class_ref
+        {
+            get
+            {
+                return _members.JniPeerType.PeerReference.Handle;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers
+        {
+            get
+            {
+                return _members;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        protected override nint ThresholdClass
+        {
+            get
+            {
+                return _members.JniPeerType.PeerReference.Handle;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        protected override global::System.Type ThresholdType
+        {
+            get
+            {
+                return _members.ManagedPeerType;
+            }
+        }
+
+        protected WXWebpageObject(nint javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        [Android.Runtime.RegisterAttribute(".ctor", "()V", "")]
+        public unsafe WXWebpageObject() : base(
+                 global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (((global::Java.Lang.Object)this).Handle != global::System.IntPtr.Zero)
+                return;
+
+            global::Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("()V", ((object)this).GetType(), null);
+            SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
+            _members.InstanceMethods.FinishCreateInstance("()V", this, null);
+        }
+
+        [Register("webpageUrl")]
+        public string WebpageUrl
+        {
+            get
+            {
+                global::Java.Interop.JniObjectReference value = _members.InstanceFields.GetObjectValue("webpageUrl.Ljava/lang/String;", this);
+                return global::Android.Runtime.JNIEnv.GetString(value.Handle, JniHandleOwnership.TransferLocalRef)!;
+            }
+            set
+            {
+                nint native_value = JNIEnv.NewString(value);
+                try
+                {
+                    _members.InstanceFields.SetValue("webpageUrl.Ljava/lang/String;", this, new JniObjectReference(native_value));
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
+                }
+            }
+        }
+
+        static readonly JniPeerMembers _members = new XAPeerMembers("com/tencent/mm/opensdk/modelmsg/WXWebpageObject", typeof(global::Com.Tencent.MM.Opensdk.Modelmsg.WXWebpageObject));
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for Android's android/app/Application: the app's process-wide object.
+using System;
+using Android.Runtime;
+
+namespace Android.App
+{
+	[Register ("android/app/Application", DoNotGenerateAcw = true)]
+	public class Application : Android.Content.ContextWrapper
+	{
+		public Application () { }
+
+		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

@@ -1,0 +1,13 @@
+// Stand-in for Android's android.graphics.Bitmap: an image nobody draws on a headless screen.
+using System;
+using Android.Runtime;
+
+namespace Android.Graphics
+{
+    public class Bitmap : Java.Lang.Object
+    {
+        protected Bitmap(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+    }
+}

@@ -1,0 +1,28 @@
+// Stand-in for Java.Interop's JniPeerMembers.JniStaticMethods: static method calls on a bound class, logged and answered by the stand-in VM.
+using System;
+
+namespace Java.Interop
+{
+	public sealed class JniStaticMethods
+	{
+		readonly JniPeerMembers members;
+
+		internal JniStaticMethods (JniPeerMembers members)
+		{
+			this.members = members;
+		}
+
+		IntPtr Call (string encodedMember) => JavaVM.Call (members.JniPeerTypeName, encodedMember, members.JniPeerTypeName);
+
+		public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); }
+		public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); return default; }
+		public unsafe sbyte InvokeSByteMethod (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); return default; }
+		public unsafe char InvokeCharMethod (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); return default; }
+		public unsafe short InvokeInt16Method (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); return default; }
+		public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); return default; }
+		public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); return default; }
+		public unsafe float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); return default; }
+		public unsafe double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); return default; }
+		public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => new JniObjectReference (Call (encodedMember), JniObjectReferenceType.Local);
+	}
+}

@@ -1594,7 +1594,7 @@ namespace Com.Tencent.Zenritro.Sdk
 			try {
 				// A zero-length argument block is still needed, because the invoke call always
 				// takes an argument pointer.
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				// Calls through the shared lookup table. The runtime chooses a virtual or
 				// non-virtual call by comparing the instance's type with ThresholdType.
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
@@ -1610,8 +1610,8 @@ namespace Com.Tencent.Zenritro.Sdk
 			try {
 				// One stack slot for the boolean argument. It lives only for this call, so it must
 				// not be stored.
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -1625,7 +1625,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getAllowFileAccess.()Z";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -1637,8 +1637,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setAllowFileAccess.(Z)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -1652,7 +1652,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getBlockNetworkImage.()Z";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -1664,8 +1664,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setBlockNetworkImage.(Z)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -1679,7 +1679,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getBlockNetworkLoads.()Z";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -1691,8 +1691,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setBlockNetworkLoads.(Z)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -1706,7 +1706,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getBuiltInZoomControls.()Z";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -1718,8 +1718,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setBuiltInZoomControls.(Z)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -1737,7 +1737,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getCacheMode.()I";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
@@ -1749,8 +1749,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setCacheMode.(I)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -1764,7 +1764,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getCursiveFontFamily.()Ljava/lang/String;";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// TransferLocalRef hands the returned Java string's local reference to the
 				// conversion, which releases it after copying. Without this, each read would leave
@@ -1781,8 +1781,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				// before the call and be freed after.
 				IntPtr native_value = JNIEnv.NewString (value);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Frees the local reference even when the Java call throws. Repeated setter calls
@@ -1799,7 +1799,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getDatabaseEnabled.()Z";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -1811,8 +1811,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setDatabaseEnabled.(Z)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -1827,7 +1827,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getDatabasePath.()Ljava/lang/String;";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -1839,8 +1839,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setDatabasePath.(Ljava/lang/String;)V";
 				IntPtr native_value = JNIEnv.NewString (value);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
@@ -1855,7 +1855,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getDefaultFixedFontSize.()I";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
@@ -1867,8 +1867,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setDefaultFixedFontSize.(I)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -1882,7 +1882,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getDefaultFontSize.()I";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
@@ -1894,8 +1894,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setDefaultFontSize.(I)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -1909,7 +1909,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getDefaultTextEncodingName.()Ljava/lang/String;";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -1921,8 +1921,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setDefaultTextEncodingName.(Ljava/lang/String;)V";
 				IntPtr native_value = JNIEnv.NewString (value);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
@@ -1942,7 +1942,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getDefaultZoom.()Lcom/tencent/zenritro/sdk/WebSettings$ZoomDensity;";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// Wraps the returned Java enum object and takes over its local reference. The
 				// wrapper it gives back may be one the runtime already holds for that Java object.
@@ -1956,10 +1956,10 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setDefaultZoom.(Lcom/tencent/zenritro/sdk/WebSettings$ZoomDensity;)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null value is sent to Java as a null reference. Otherwise the wrapper's
 				// existing handle is passed without making a copy.
-				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the wrapper alive until the Java call returns. Without this, a collection
@@ -1976,7 +1976,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getDisplayZoomControls.()Z";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -1988,8 +1988,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setDisplayZoomControls.(Z)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2003,7 +2003,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getDomStorageEnabled.()Z";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -2015,8 +2015,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setDomStorageEnabled.(Z)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2030,7 +2030,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getFantasyFontFamily.()Ljava/lang/String;";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -2042,8 +2042,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setFantasyFontFamily.(Ljava/lang/String;)V";
 				IntPtr native_value = JNIEnv.NewString (value);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
@@ -2058,7 +2058,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getFixedFontFamily.()Ljava/lang/String;";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -2070,8 +2070,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setFixedFontFamily.(Ljava/lang/String;)V";
 				IntPtr native_value = JNIEnv.NewString (value);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
@@ -2086,7 +2086,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getJavaScriptCanOpenWindowsAutomatically.()Z";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -2098,8 +2098,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setJavaScriptCanOpenWindowsAutomatically.(Z)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2117,7 +2117,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getJavaScriptEnabled.()Z";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -2129,8 +2129,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setJavaScriptEnabled.(Z)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2145,7 +2145,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getLightTouchEnabled.()Z";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -2157,8 +2157,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setLightTouchEnabled.(Z)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2172,7 +2172,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getLoadWithOverviewMode.()Z";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -2184,8 +2184,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setLoadWithOverviewMode.(Z)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2199,7 +2199,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getLoadsImagesAutomatically.()Z";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -2211,8 +2211,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setLoadsImagesAutomatically.(Z)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2226,7 +2226,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getMediaPlaybackRequiresUserGesture.()Z";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -2238,8 +2238,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setMediaPlaybackRequiresUserGesture.(Z)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2253,7 +2253,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getMinimumFontSize.()I";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
@@ -2265,8 +2265,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setMinimumFontSize.(I)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2280,7 +2280,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getMinimumLogicalFontSize.()I";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
@@ -2292,8 +2292,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setMinimumLogicalFontSize.(I)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2307,7 +2307,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getMixedContentMode.()I";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
@@ -2319,8 +2319,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setMixedContentMode.(I)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2335,7 +2335,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getNavDump.()Z";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -2347,8 +2347,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setNavDump.(Z)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2363,7 +2363,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getPluginsEnabled.()Z";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -2375,8 +2375,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setPluginsEnabled.(Z)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2391,7 +2391,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getPluginsPath.()Ljava/lang/String;";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -2403,8 +2403,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setPluginsPath.(Ljava/lang/String;)V";
 				IntPtr native_value = JNIEnv.NewString (value);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
@@ -2419,7 +2419,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getSafeBrowsingEnabled.()Z";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -2431,8 +2431,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setSafeBrowsingEnabled.(Z)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2446,7 +2446,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getSansSerifFontFamily.()Ljava/lang/String;";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -2458,8 +2458,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setSansSerifFontFamily.(Ljava/lang/String;)V";
 				IntPtr native_value = JNIEnv.NewString (value);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
@@ -2475,7 +2475,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getSaveFormData.()Z";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -2487,8 +2487,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setSaveFormData.(Z)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2503,7 +2503,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getSavePassword.()Z";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -2515,8 +2515,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setSavePassword.(Z)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2530,7 +2530,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getSerifFontFamily.()Ljava/lang/String;";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -2542,8 +2542,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setSerifFontFamily.(Ljava/lang/String;)V";
 				IntPtr native_value = JNIEnv.NewString (value);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
@@ -2558,7 +2558,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getStandardFontFamily.()Ljava/lang/String;";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -2570,8 +2570,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setStandardFontFamily.(Ljava/lang/String;)V";
 				IntPtr native_value = JNIEnv.NewString (value);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
@@ -2589,7 +2589,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getTextZoom.()I";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
@@ -2601,8 +2601,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setTextZoom.(I)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2617,7 +2617,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getUseWebViewBackgroundForOverscrollBackground.()Z";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -2629,8 +2629,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setUseWebViewBackgroundForOverscrollBackground.(Z)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2644,7 +2644,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getUseWideViewPort.()Z";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -2656,8 +2656,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setUseWideViewPort.(Z)V";
 				
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2675,7 +2675,7 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "getUserAgentString.()Ljava/lang/String;";
 				
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -2687,8 +2687,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "setUserAgentString.(Ljava/lang/String;)V";
 				IntPtr native_value = JNIEnv.NewString (value);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_value);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
@@ -2704,7 +2704,7 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "enableSmoothTransition.()Z";
 			
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -2717,10 +2717,10 @@ namespace Com.Tencent.Zenritro.Sdk
 		{
 			const string __id = "getDefaultUserAgent.(Landroid/content/Context;)Ljava/lang/String;";
 			try {
-				JValue* __args = stackalloc JValue [1];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null context is passed as a null Java reference. Any handling of null is up to
 				// the Java method.
-				__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				// Called through StaticMethods, so no instance is involved and no virtual dispatch
 				// is done.
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
@@ -2741,7 +2741,7 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "getLayoutAlgorithm.()Lcom/tencent/zenritro/sdk/WebSettings$LayoutAlgorithm;";
 			
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.WebSettings.LayoutAlgorithm> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -2758,7 +2758,7 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "getPluginState.()Lcom/tencent/zenritro/sdk/WebSettings$PluginState;";
 			
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.WebSettings.PluginState> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -2773,7 +2773,7 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "getTextSize.()Lcom/tencent/zenritro/sdk/WebSettings$TextSize;";
 			
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.WebSettings.TextSize> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -2789,8 +2789,8 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "setAllowFileAccessFromFileURLs.(Z)V";
 			
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2803,8 +2803,8 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "setAllowUniversalAccessFromFileURLs.(Z)V";
 			
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2817,8 +2817,8 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "setAppCacheEnabled.(Z)V";
 			
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2834,8 +2834,8 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "setAppCacheMaxSize.(J)V";
 			
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2850,8 +2850,8 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "setAppCachePath.(Ljava/lang/String;)V";
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -2866,8 +2866,8 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "setEnableSmoothTransition.(Z)V";
 			
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2881,8 +2881,8 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "setGeolocationDatabasePath.(Ljava/lang/String;)V";
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -2896,8 +2896,8 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "setGeolocationEnabled.(Z)V";
 			
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2912,8 +2912,8 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "setLayoutAlgorithm.(Lcom/tencent/zenritro/sdk/WebSettings$LayoutAlgorithm;)V";
 			
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the argument wrapper alive until Java has finished reading its handle.
@@ -2928,8 +2928,8 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "setNeedInitialFocus.(Z)V";
 			
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2943,8 +2943,8 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "setPluginState.(Lcom/tencent/zenritro/sdk/WebSettings$PluginState;)V";
 			
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -2959,8 +2959,8 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "setRenderPriority.(Lcom/tencent/zenritro/sdk/WebSettings$RenderPriority;)V";
 			
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -2974,8 +2974,8 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "setSupportMultipleWindows.(Z)V";
 			
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -2988,8 +2988,8 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "setSupportZoom.(Z)V";
 			
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -3003,8 +3003,8 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "setTextSize.(Lcom/tencent/zenritro/sdk/WebSettings$TextSize;)V";
 			
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -3020,8 +3020,8 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "setUserAgent.(Ljava/lang/String;)V";
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -3037,7 +3037,7 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "supportMultipleWindows.()Z";
 			
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -3051,7 +3051,7 @@ namespace Com.Tencent.Zenritro.Sdk
 			const string __id = "supportZoom.()Z";
 			
 			try {
-				JValue* __args = stackalloc JValue [0];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -3139,8 +3139,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				// not valueOf throws.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (native_p0);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_p0);
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.WebSettings.LayoutAlgorithm> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -3154,7 +3154,7 @@ namespace Com.Tencent.Zenritro.Sdk
 			{
 				const string __id = "values.()[Lcom/tencent/zenritro/sdk/WebSettings$LayoutAlgorithm;";
 				try {
-					JValue* __args = stackalloc JValue [0];
+					JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					// TransferLocalRef lets the conversion release the Java array's local
 					// reference once the elements are wrapped.
@@ -3238,8 +3238,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "valueOf.(Ljava/lang/String;)Lcom/tencent/zenritro/sdk/WebSettings$PluginState;";
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (native_p0);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_p0);
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.WebSettings.PluginState> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -3253,7 +3253,7 @@ namespace Com.Tencent.Zenritro.Sdk
 			{
 				const string __id = "values.()[Lcom/tencent/zenritro/sdk/WebSettings$PluginState;";
 				try {
-					JValue* __args = stackalloc JValue [0];
+					JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					return (global::Com.Tencent.Zenritro.Sdk.WebSettings.PluginState[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Tencent.Zenritro.Sdk.WebSettings.PluginState));
 				} finally {
@@ -3336,8 +3336,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "valueOf.(Ljava/lang/String;)Lcom/tencent/zenritro/sdk/WebSettings$RenderPriority;";
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (native_p0);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_p0);
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.WebSettings.RenderPriority> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -3351,7 +3351,7 @@ namespace Com.Tencent.Zenritro.Sdk
 			{
 				const string __id = "values.()[Lcom/tencent/zenritro/sdk/WebSettings$RenderPriority;";
 				try {
-					JValue* __args = stackalloc JValue [0];
+					JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					return (global::Com.Tencent.Zenritro.Sdk.WebSettings.RenderPriority[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Tencent.Zenritro.Sdk.WebSettings.RenderPriority));
 				} finally {
@@ -3447,8 +3447,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "valueOf.(Ljava/lang/String;)Lcom/tencent/zenritro/sdk/WebSettings$TextSize;";
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (native_p0);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_p0);
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.WebSettings.TextSize> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -3462,7 +3462,7 @@ namespace Com.Tencent.Zenritro.Sdk
 			{
 				const string __id = "values.()[Lcom/tencent/zenritro/sdk/WebSettings$TextSize;";
 				try {
-					JValue* __args = stackalloc JValue [0];
+					JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					return (global::Com.Tencent.Zenritro.Sdk.WebSettings.TextSize[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Tencent.Zenritro.Sdk.WebSettings.TextSize));
 				} finally {
@@ -3544,8 +3544,8 @@ namespace Com.Tencent.Zenritro.Sdk
 				const string __id = "valueOf.(Ljava/lang/String;)Lcom/tencent/zenritro/sdk/WebSettings$ZoomDensity;";
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (native_p0);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_p0);
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.WebSettings.ZoomDensity> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -3559,7 +3559,7 @@ namespace Com.Tencent.Zenritro.Sdk
 			{
 				const string __id = "values.()[Lcom/tencent/zenritro/sdk/WebSettings$ZoomDensity;";
 				try {
-					JValue* __args = stackalloc JValue [0];
+					JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					return (global::Com.Tencent.Zenritro.Sdk.WebSettings.ZoomDensity[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Tencent.Zenritro.Sdk.WebSettings.ZoomDensity));
 				} finally {

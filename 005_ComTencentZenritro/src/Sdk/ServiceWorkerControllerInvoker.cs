@@ -15,7 +15,7 @@ namespace Com.Tencent.Zenritro.Sdk {
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/zenritro/sdk/ServiceWorkerController", typeof (ServiceWorkerControllerInvoker));
 
-		public override global::Com.Tencent.Zenritro.Export.External.Interfaces.ServiceWorkerWebSettings ServiceWorkerWebSettings {
+		public override unsafe global::Com.Tencent.Zenritro.Export.External.Interfaces.ServiceWorkerWebSettings ServiceWorkerWebSettings {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.zenritro.sdk']/class[@name='ServiceWorkerController']/method[@name='getServiceWorkerWebSettings' and count(parameter)=0]"
 			[Register ("getServiceWorkerWebSettings", "()Lcom/tencent/zenritro/export/external/interfaces/ServiceWorkerWebSettings;", "GetGetServiceWorkerWebSettingsHandler")]
 			get {

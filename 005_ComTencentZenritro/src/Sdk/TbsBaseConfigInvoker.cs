@@ -13,7 +13,7 @@ namespace Com.Tencent.Zenritro.Sdk {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/zenritro/sdk/TbsBaseConfig", typeof (TbsBaseConfigInvoker));
 
-		public override string ConfigFileName {
+		public override unsafe string ConfigFileName {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.zenritro.sdk']/class[@name='TbsBaseConfig']/method[@name='getConfigFileName' and count(parameter)=0]"
 			[Register ("getConfigFileName", "()Ljava/lang/String;", "GetGetConfigFileNameHandler")]
 			get {

@@ -397,7 +397,7 @@ namespace Com.Tencent.Zenritro.Sdk {
 			// reference has to be created or deleted.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (p0);
-			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
 
 			try {
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("setInstallErrorCode.(ILjava/lang/Throwable;)V", this, __args);
@@ -429,7 +429,7 @@ namespace Com.Tencent.Zenritro.Sdk {
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (p0);
-			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
 
 			try {
 				// This follows the same rule as the Throwable overload of SetInstallErrorCode. The
@@ -1035,7 +1035,7 @@ namespace Com.Tencent.Zenritro.Sdk {
 				// This Throwable overload shares the Java name setFailDetail with the String
 				// overload. Only the "(Ljava/lang/Throwable;)V" signature selects it.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 
 				try {
 					_members.InstanceMethods.InvokeVirtualVoidMethod ("setFailDetail.(Ljava/lang/Throwable;)V", this, __args);

@@ -60,7 +60,6 @@ namespace Com.Tencent.Zenritro.Sdk
 			return cb_isAvailable;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		[return: global::System.Runtime.InteropServices.MarshalAs (global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		static bool n_IsAvailable (IntPtr jnienv, IntPtr native__this)
 		{
@@ -94,7 +93,6 @@ namespace Com.Tencent.Zenritro.Sdk
 			return cb_getVolume;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static float n_GetVolume (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -111,7 +109,6 @@ namespace Com.Tencent.Zenritro.Sdk
 			return cb_setVolume_F;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetVolume_F (IntPtr jnienv, IntPtr native__this, float p0)
 		{
 			global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -147,7 +144,6 @@ namespace Com.Tencent.Zenritro.Sdk
 			return cb_audio_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_Audio_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -173,7 +169,6 @@ namespace Com.Tencent.Zenritro.Sdk
 			return cb_close;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_Close (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -197,7 +192,6 @@ namespace Com.Tencent.Zenritro.Sdk
 			return cb_pause;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_Pause (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -221,7 +215,6 @@ namespace Com.Tencent.Zenritro.Sdk
 			return cb_play;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_Play (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -245,7 +238,6 @@ namespace Com.Tencent.Zenritro.Sdk
 			return cb_seek_J;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_Seek_J (IntPtr jnienv, IntPtr native__this, long p0)
 		{
 			global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -273,7 +265,6 @@ namespace Com.Tencent.Zenritro.Sdk
 			return cb_setPlayerListener_Lcom_tencent_zenritro_sdk_TbsMediaPlayer_TbsMediaPlayerListener_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetPlayerListener_Lcom_tencent_zenritro_sdk_TbsMediaPlayer_TbsMediaPlayerListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -524,7 +515,6 @@ namespace Com.Tencent.Zenritro.Sdk
 			return cb_setSurfaceTexture_Landroid_graphics_SurfaceTexture_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetSurfaceTexture_Landroid_graphics_SurfaceTexture_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -559,7 +549,6 @@ namespace Com.Tencent.Zenritro.Sdk
 			return cb_startPlay_Ljava_lang_String_Landroid_os_Bundle_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_StartPlay_Ljava_lang_String_Landroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -601,7 +590,6 @@ namespace Com.Tencent.Zenritro.Sdk
 			return cb_subtitle_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_Subtitle_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -1063,7 +1051,6 @@ namespace Com.Tencent.Zenritro.Sdk
 			/// Native entry used when Java calls onBufferingUpdate on a listener whose peer is
 			/// managed. It forwards to the interface method of that peer.
 			/// </summary>
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 			static void n_OnBufferingUpdate_F (IntPtr jnienv, IntPtr native__this, float p0)
 			{
 				global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -1093,7 +1080,6 @@ namespace Com.Tencent.Zenritro.Sdk
 				return cb_onPlayerCompleted;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 			static void n_OnPlayerCompleted (IntPtr jnienv, IntPtr native__this)
 			{
 				global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -1118,7 +1104,6 @@ namespace Com.Tencent.Zenritro.Sdk
 				return cb_onPlayerError_Ljava_lang_String_IILjava_lang_Throwable_;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 			static void n_OnPlayerError_Ljava_lang_String_IILjava_lang_Throwable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, IntPtr native_p3)
 			{
 				global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -1157,7 +1142,6 @@ namespace Com.Tencent.Zenritro.Sdk
 				return cb_onPlayerExtra_ILjava_lang_Object_;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 			static void n_OnPlayerExtra_ILjava_lang_Object_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 			{
 				global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -1187,7 +1171,6 @@ namespace Com.Tencent.Zenritro.Sdk
 				return cb_onPlayerInfo_II;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 			static void n_OnPlayerInfo_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
 			{
 				global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -1215,7 +1198,6 @@ namespace Com.Tencent.Zenritro.Sdk
 				return cb_onPlayerPaused;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 			static void n_OnPlayerPaused (IntPtr jnienv, IntPtr native__this)
 			{
 				global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -1240,7 +1222,6 @@ namespace Com.Tencent.Zenritro.Sdk
 				return cb_onPlayerPlaying;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 			static void n_OnPlayerPlaying (IntPtr jnienv, IntPtr native__this)
 			{
 				global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -1265,7 +1246,6 @@ namespace Com.Tencent.Zenritro.Sdk
 				return cb_onPlayerPrepared_JIIII;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 			static void n_OnPlayerPrepared_JIIII (IntPtr jnienv, IntPtr native__this, long p0, int p1, int p2, int p3, int p4)
 			{
 				global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -1298,7 +1278,6 @@ namespace Com.Tencent.Zenritro.Sdk
 				return cb_onPlayerProgress_J;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 			static void n_OnPlayerProgress_J (IntPtr jnienv, IntPtr native__this, long p0)
 			{
 				global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -1325,7 +1304,6 @@ namespace Com.Tencent.Zenritro.Sdk
 				return cb_onPlayerSeeked_J;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 			static void n_OnPlayerSeeked_J (IntPtr jnienv, IntPtr native__this, long p0)
 			{
 				global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -1352,7 +1330,6 @@ namespace Com.Tencent.Zenritro.Sdk
 				return cb_onPlayerSubtitle_Ljava_lang_String_;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 			static void n_OnPlayerSubtitle_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.TbsMediaPlayer.ITbsMediaPlayerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);

@@ -169,7 +169,7 @@ namespace Com.Tencent.Zenritro.Sdk
 		/// <java-name>
 		/// isDisabled
 		/// </java-name>
-		public bool IsDisabled {
+		public unsafe bool IsDisabled {
 			// Read-only: there is no Java setter to pair it with.
 			[global::Android.Runtime.Register ("isDisabled", "()Z", "")]
 			get {
@@ -185,7 +185,7 @@ namespace Com.Tencent.Zenritro.Sdk
 		/// isEnableSensitiveApi
 		/// </java-name>
 		[global::System.Obsolete ("deprecated")]
-		public static bool IsEnableSensitiveApi {
+		public static unsafe bool IsEnableSensitiveApi {
 			// This property and DisableSensitiveApi are static, so they are not tied to any one
 			// constant. Both are marked obsolete.
 			[global::Android.Runtime.Register ("isEnableSensitiveApi", "()Z", "")]
@@ -283,7 +283,7 @@ namespace Com.Tencent.Zenritro.Sdk
 		/// </java-name>
 		[global::Android.Runtime.Register ("disableSensitiveApi", "()V", "")]
 		[global::System.Obsolete ("deprecated")]
-		public static void DisableSensitiveApi ()
+		public static unsafe void DisableSensitiveApi ()
 		{
 			const string __id = "disableSensitiveApi.()V";
 			try {
@@ -329,7 +329,7 @@ namespace Com.Tencent.Zenritro.Sdk
 		/// getItemToRmPrivacy
 		/// </java-name>
 		[global::Android.Runtime.Register ("getItemToRmPrivacy", "()[Ljava/lang/String;", "")]
-		public static string[] GetItemToRmPrivacy ()
+		public static unsafe string[] GetItemToRmPrivacy ()
 		{
 			const string __id = "getItemToRmPrivacy.()[Ljava/lang/String;";
 			try {

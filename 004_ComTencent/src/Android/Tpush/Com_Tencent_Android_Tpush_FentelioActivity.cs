@@ -36,7 +36,7 @@ namespace Com.Tencent.Android.Tpush {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.android.tpush']/class[@name='FentelioActivity']/constructor[@name='FentelioActivity' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public FentelioActivity () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe FentelioActivity () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero Handle means a Java instance already backs this object. Creating another
 			// here would leave two Java objects for one peer.

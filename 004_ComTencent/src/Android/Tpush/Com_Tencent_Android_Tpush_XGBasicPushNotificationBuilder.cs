@@ -33,7 +33,7 @@ namespace Com.Tencent.Android.Tpush {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.android.tpush']/class[@name='XGBasicPushNotificationBuilder']/constructor[@name='XGBasicPushNotificationBuilder' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public XGBasicPushNotificationBuilder () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe XGBasicPushNotificationBuilder () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero Handle means a Java instance already backs this object, so no second one
 			// is created.

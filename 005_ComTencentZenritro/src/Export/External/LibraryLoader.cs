@@ -45,7 +45,7 @@ namespace Com.Tencent.Zenritro.Export.External
             new global::Android.Runtime.XAPeerMembers ("com/tencent/zenritro/export/external/LibraryLoader", typeof (LibraryLoader));
 
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public LibraryLoader () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe LibraryLoader () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle is already set when a subclass or the runtime has created the Java object,
             // so a second instance must not be made.

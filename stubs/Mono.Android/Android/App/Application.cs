@@ -7,8 +7,13 @@ namespace Android.App
 	[Register ("android/app/Application", DoNotGenerateAcw = true)]
 	public class Application : Android.Content.ContextWrapper
 	{
-		public Application () { }
+		public Application () { Context = this; }
 
-		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { Context = this; }
+
+		/// <summary>The application object, once made.</summary>
+		public static Android.Content.Context Context { get; private set; }
+
+		public virtual void OnCreate () { }
 	}
 }

@@ -1,5 +1,7 @@
 // Stand-in for Android's android/content/Context: the app's environment (services, preferences, activities).
 using System;
+using System.IO;
+using Android.Content.PM;
 using Android.Runtime;
 
 namespace Android.Content
@@ -10,5 +12,21 @@ namespace Android.Content
 		public Context () { }
 
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public virtual Context ApplicationContext => Android.App.Application.Context;
+
+		public virtual PackageManager PackageManager => new PackageManager ();
+
+		public virtual string PackageName => PackageManager.AppPackageName;
+
+		// <app data folder>/cache, the app data folder being $BRASATO_APPDATA or ".appdata" under the current directory.
+		public virtual Java.IO.File CacheDir => new Java.IO.File (Directory.CreateDirectory (Path.Combine (Android.App.SharedPreferencesImpl.AppDataDir, "cache")).FullName);
+
+		// "window" gives the window manager (JavaCast<IWindowManager>); this device has no other service.
+		public virtual Java.Lang.Object GetSystemService (string name) => name == "window" ? new Java.Lang.Object () : null;
+
+		public virtual ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode) => Android.App.SharedPreferencesImpl.Get (name);
+
+		public virtual void StartActivity (Intent intent) => Android.App.Activity.Start (intent);
 	}
 }

@@ -10,5 +10,26 @@ namespace Android.Content
 		public Intent () { }
 
 		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public const string ActionView = "android.intent.action.VIEW";
+
+		public Intent (Context packageContext, Type type) { ComponentType = type; }
+
+		public Intent (string action, Android.Net.Uri uri) { Action = action; Data = uri; }
+
+		/// <summary>The activity class the intent names (null for an intent another app would handle).</summary>
+		public Type ComponentType { get; }
+
+		public string Action { get; set; }
+
+		public Android.Net.Uri Data { get; }
+
+		public ActivityFlags Flags { get; set; }
+
+		public Intent AddFlags (ActivityFlags flags)
+		{
+			Flags |= flags;
+			return this;
+		}
 	}
 }

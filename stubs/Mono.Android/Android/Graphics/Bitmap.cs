@@ -9,5 +9,12 @@ namespace Android.Graphics
         protected Bitmap(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
+
+        public sealed class Config : Java.Lang.Enum
+        {
+            Config(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+            {
+            }
+        }
     }
 }

@@ -10,5 +10,8 @@ namespace Android.OS
 		public Bundle () { }
 
 		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		// Nothing puts values into a bundle on this device.
+		public int GetInt (string key) => 0;
 	}
 }

@@ -48,5 +48,10 @@ namespace Android.Views
         {
             return (T)FindViewById(id);
         }
+
+        public interface IOnLongClickListener : IJavaObject
+        {
+            bool OnLongClick(View v);
+        }
     }
 }

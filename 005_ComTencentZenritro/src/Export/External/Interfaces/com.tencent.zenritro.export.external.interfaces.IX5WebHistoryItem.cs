@@ -93,7 +93,6 @@ namespace Com.Tencent.Zenritro.Export.External.Interfaces
 			return cb_getCustomData;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static global::System.IntPtr n_GetCustomData (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Zenritro.Export.External.Interfaces.IX5WebHistoryItem __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Export.External.Interfaces.IX5WebHistoryItem> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
@@ -155,7 +154,6 @@ namespace Com.Tencent.Zenritro.Export.External.Interfaces
 			return cb_getFavicon;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static global::System.IntPtr n_GetFavicon (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Zenritro.Export.External.Interfaces.IX5WebHistoryItem __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Export.External.Interfaces.IX5WebHistoryItem> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
@@ -207,7 +205,6 @@ namespace Com.Tencent.Zenritro.Export.External.Interfaces
 			return cb_getId;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetId (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Zenritro.Export.External.Interfaces.IX5WebHistoryItem __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Export.External.Interfaces.IX5WebHistoryItem> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
@@ -236,7 +233,6 @@ namespace Com.Tencent.Zenritro.Export.External.Interfaces
 			return cb_getIsSubmitForm;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_GetIsSubmitForm (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Zenritro.Export.External.Interfaces.IX5WebHistoryItem __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Export.External.Interfaces.IX5WebHistoryItem> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
@@ -262,7 +258,6 @@ namespace Com.Tencent.Zenritro.Export.External.Interfaces
 			return cb_getOriginalUrl;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static global::System.IntPtr n_GetOriginalUrl (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Zenritro.Export.External.Interfaces.IX5WebHistoryItem __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Export.External.Interfaces.IX5WebHistoryItem> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
@@ -291,7 +286,6 @@ namespace Com.Tencent.Zenritro.Export.External.Interfaces
 			return cb_getTitle;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static global::System.IntPtr n_GetTitle (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Zenritro.Export.External.Interfaces.IX5WebHistoryItem __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Export.External.Interfaces.IX5WebHistoryItem> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
@@ -317,7 +311,6 @@ namespace Com.Tencent.Zenritro.Export.External.Interfaces
 			return cb_getTouchIconUrl;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static global::System.IntPtr n_GetTouchIconUrl (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Zenritro.Export.External.Interfaces.IX5WebHistoryItem __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Export.External.Interfaces.IX5WebHistoryItem> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
@@ -343,7 +336,6 @@ namespace Com.Tencent.Zenritro.Export.External.Interfaces
 			return cb_getUrl;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static global::System.IntPtr n_GetUrl (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Zenritro.Export.External.Interfaces.IX5WebHistoryItem __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Export.External.Interfaces.IX5WebHistoryItem> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
@@ -402,7 +394,6 @@ namespace Com.Tencent.Zenritro.Export.External.Interfaces
 			return cb_canDrawBaseLayer;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_CanDrawBaseLayer (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Tencent.Zenritro.Export.External.Interfaces.IX5WebHistoryItem __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Export.External.Interfaces.IX5WebHistoryItem> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);

@@ -197,7 +197,7 @@ namespace Com.Tencent.Fentelio.Mqttchannel.Core.Services {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null Throwable is sent to Java as a null reference.
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -229,7 +229,7 @@ namespace Com.Tencent.Fentelio.Mqttchannel.Core.Services {
 			const string __id = "deliveryComplete.(Lcom/tencent/android/fentelio/mqtt/IMqttDeliveryToken;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (p0);
+				__args [0] = new JniArgumentValue ((IJavaPeerable) p0);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);

@@ -9,8 +9,6 @@ using Android.Widget;
 
 namespace Com.Tencent.Zenritro.Export.External.Extension.Interfaces
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.zenritro.export.external.extension.interfaces']/interface[@name='IX5WebViewExtension']"
-	[global::Android.Runtime.Register ("com/tencent/zenritro/export/external/extension/interfaces/IX5WebViewExtension", DoNotGenerateAcw=true)]
 	internal partial class IX5WebViewExtensionInvoker : global::Java.Lang.Object, global::Com.Tencent.Zenritro.Export.External.Extension.Interfaces.IX5WebViewExtension {
 		/// <summary>
 		/// This invoker wraps a Java object that implements IX5WebViewExtension. Each public method
@@ -19,7 +17,6 @@ namespace Com.Tencent.Zenritro.Export.External.Extension.Interfaces
 		/// managed instance and calls the matching managed member. Every member below follows one
 		/// of these two patterns.
 		/// </summary>
-		static Delegate cb_forceSyncOffsetToCore;
 #pragma warning disable 0169
 		/// <summary>
 		/// This member is marked obsolete, so referencing it from managed code raises a compiler
@@ -58,7 +55,6 @@ namespace Com.Tencent.Zenritro.Export.External.Extension.Interfaces
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_forceSyncOffsetToCore);
 		}
 
-		static Delegate cb_getBitmapByIndex_I;
 #pragma warning disable 0169
 		static Delegate GetGetBitmapByIndex_IHandler ()
 		{
@@ -89,7 +85,6 @@ namespace Com.Tencent.Zenritro.Export.External.Extension.Interfaces
 			return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getBitmapByIndex_I, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_getFakeLoginStatus_Landroid_os_Bundle_Landroid_webkit_ValueCallback_;
 #pragma warning disable 0169
 		static Delegate GetGetFakeLoginStatus_Landroid_os_Bundle_Landroid_webkit_ValueCallback_Handler ()
 		{
@@ -124,7 +119,6 @@ namespace Com.Tencent.Zenritro.Export.External.Extension.Interfaces
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_getFakeLoginStatus_Landroid_os_Bundle_Landroid_webkit_ValueCallback_, __args);
 		}
 
-		static Delegate cb_getHistoryItem_I;
 #pragma warning disable 0169
 		static Delegate GetGetHistoryItem_IHandler ()
 		{
@@ -153,7 +147,6 @@ namespace Com.Tencent.Zenritro.Export.External.Extension.Interfaces
 			return global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Export.External.Interfaces.IX5WebHistoryItem> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getHistoryItem_I, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_inFullScreenMode;
 #pragma warning disable 0169
 		[global::System.ObsoleteAttribute]
 		static Delegate GetInFullScreenModeHandler ()
@@ -180,7 +173,6 @@ namespace Com.Tencent.Zenritro.Export.External.Extension.Interfaces
 			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_inFullScreenMode);
 		}
 
-		static Delegate cb_inputNodeIsPasswordType;
 #pragma warning disable 0169
 		static Delegate GetInputNodeIsPasswordTypeHandler ()
 		{
@@ -203,7 +195,6 @@ namespace Com.Tencent.Zenritro.Export.External.Extension.Interfaces
 			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_inputNodeIsPasswordType);
 		}
 
-		static Delegate cb_inputNodeIsPhoneType;
 #pragma warning disable 0169
 		static Delegate GetInputNodeIsPhoneTypeHandler ()
 		{
@@ -226,7 +217,6 @@ namespace Com.Tencent.Zenritro.Export.External.Extension.Interfaces
 			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_inputNodeIsPhoneType);
 		}
 
-		static Delegate cb_invalidateContent;
 #pragma warning disable 0169
 		[global::System.ObsoleteAttribute]
 		static Delegate GetInvalidateContentHandler ()
@@ -251,7 +241,6 @@ namespace Com.Tencent.Zenritro.Export.External.Extension.Interfaces
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_invalidateContent);
 		}
 
-		static Delegate cb_invokeMiscMethod_Ljava_lang_String_Landroid_os_Bundle_;
 #pragma warning disable 0169
 		static Delegate GetInvokeMiscMethod_Ljava_lang_String_Landroid_os_Bundle_Handler ()
 		{
@@ -293,7 +282,6 @@ namespace Com.Tencent.Zenritro.Export.External.Extension.Interfaces
 			return __ret;
 		}
 
-		static Delegate cb_leaveSelectionMode;
 #pragma warning disable 0169
 		static Delegate GetLeaveSelectionModeHandler ()
 		{
@@ -316,7 +304,6 @@ namespace Com.Tencent.Zenritro.Export.External.Extension.Interfaces
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_leaveSelectionMode);
 		}
 
-		static Delegate cb_loadDataWithBaseURLWithHeaders_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_;
 #pragma warning disable 0169
 		static Delegate GetLoadDataWithBaseURLWithHeaders_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_Handler ()
 		{
@@ -372,7 +359,6 @@ namespace Com.Tencent.Zenritro.Export.External.Extension.Interfaces
 			JNIEnv.DeleteLocalRef (native_p5);
 		}
 
-		static Delegate cb_loaddataWithHeaders_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_;
 #pragma warning disable 0169
 		static Delegate GetLoaddataWithHeaders_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_Handler ()
 		{
@@ -416,7 +402,6 @@ namespace Com.Tencent.Zenritro.Export.External.Extension.Interfaces
 			JNIEnv.DeleteLocalRef (native_p3);
 		}
 
-		static Delegate cb_needSniff;
 #pragma warning disable 0169
 		static Delegate GetNeedSniffHandler ()
 		{
@@ -439,7 +424,6 @@ namespace Com.Tencent.Zenritro.Export.External.Extension.Interfaces
 			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_needSniff);
 		}
 
-		static Delegate cb_onAppExit;
 #pragma warning disable 0169
 		static Delegate GetOnAppExitHandler ()
 		{
@@ -462,7 +446,6 @@ namespace Com.Tencent.Zenritro.Export.External.Extension.Interfaces
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAppExit);
 		}
 
-		static Delegate cb_onFingerSearchResult_Ljava_lang_String_II;
 #pragma warning disable 0169
 		static Delegate GetOnFingerSearchResult_Ljava_lang_String_IIHandler ()
 		{
@@ -495,7 +478,6 @@ namespace Com.Tencent.Zenritro.Export.External.Extension.Interfaces
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_onPageTransFormationSettingChanged_Z;
 #pragma warning disable 0169
 		static Delegate GetOnPageTransFormationSettingChanged_ZHandler ()
 		{
@@ -521,7 +503,6 @@ namespace Com.Tencent.Zenritro.Export.External.Extension.Interfaces
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onPageTransFormationSettingChanged_Z, __args);
 		}
 
-		static Delegate cb_onPauseActiveDomObject;
 #pragma warning disable 0169
 		[global::System.ObsoleteAttribute]
 		static Delegate GetOnPauseActiveDomObjectHandler ()
@@ -546,7 +527,6 @@ namespace Com.Tencent.Zenritro.Export.External.Extension.Interfaces
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onPauseActiveDomObject);
 		}
 
-		static Delegate cb_onPauseNativeVideo;
 #pragma warning disable 0169
 		static Delegate GetOnPauseNativeVideoHandler ()
 		{
@@ -569,7 +549,6 @@ namespace Com.Tencent.Zenritro.Export.External.Extension.Interfaces
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onPauseNativeVideo);
 		}
 
-		static Delegate cb_onResumeActiveDomObject;
 #pragma warning disable 0169
 		[global::System.ObsoleteAttribute]
 		static Delegate GetOnResumeActiveDomObjectHandler ()

@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Tencent.Zenritro.Export.External.Extension.Interfaces {
-	[global::Android.Runtime.Register ("com/tencent/zenritro/export/external/extension/interfaces/IX5WebViewExtension", DoNotGenerateAcw=true)]
 	internal partial class IX5WebViewExtensionInvoker : global::Java.Lang.Object, global::Com.Tencent.Zenritro.Export.External.Extension.Interfaces.IX5WebViewExtension {
 
 		/// <summary>

@@ -1,0 +1,30 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Tencent.Zenritro.Export.External.Interfaces {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.zenritro.export.external.interfaces']/class[@name='IX5WebSettings.LayoutAlgorithm']"
+	[global::Android.Runtime.Register ("com/tencent/zenritro/export/external/interfaces/IX5WebSettings$LayoutAlgorithm", DoNotGenerateAcw=true)]
+	public sealed partial class X5WebSettingsLayoutAlgorithm : global::Java.Lang.Enum {
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/zenritro/export/external/interfaces/IX5WebSettings$LayoutAlgorithm", typeof (X5WebSettingsLayoutAlgorithm));
+
+		internal X5WebSettingsLayoutAlgorithm (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

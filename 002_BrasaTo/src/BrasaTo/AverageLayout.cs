@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using Xamarin.Forms;
 
-namespace BrasaTo
+namespace BrasaTo.Views
 {
     public class AverageLayout : Layout<View>
     {
@@ -74,7 +74,7 @@ namespace BrasaTo
                         rowNumber,
                         (childHeight));
 
-                    Layout.LayoutChildIntoBoundingRegion(child, region);
+                    LayoutChildIntoBoundingRegion(child, region);
                 }
 
                 realX += rowNumber;

@@ -7,6 +7,11 @@ namespace BrasaTo.Converters
 {
     public partial class CurrentItemIconConveter : IValueConverter
     {
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return value;
+        }
+
         /// <summary>
         /// One-way only; a binding that writes back throws NotSupportedException.
         /// </summary>

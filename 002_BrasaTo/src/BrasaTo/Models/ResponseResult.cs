@@ -26,6 +26,10 @@ namespace BrasaTo.Models
 
     public class ResponseResult<T> : ResponseResult
     {
+        public ResponseResult()
+        {
+        }
+
         public ResponseResult(int code, string message, T data)
         {
             Code = code;

@@ -207,7 +207,7 @@ namespace BrasaTo.Services
         /// Any type other than bool or string ends up here and is stored as a JSON string. That is
         /// why GetValueOrDefault&lt;T&gt; deserializes the stored string.
         /// </summary>
-        public Task AddOrUpdateValue(string key, object value) => AddOrUpdateValueInternal(key, JsonSerializer.Serialize(value, null));
+        public Task AddOrUpdateValue(string key, object value) => AddOrUpdateValueInternal(key, JsonSerializer.Serialize(value, (JsonSerializerOptions)null));
 
         public bool GetValueOrDefault(string key, bool defaultValue) => GetValueOrDefaultInternal(key, defaultValue);
         public string GetValueOrDefault(string key, string defaultValue) => GetValueOrDefaultInternal(key, defaultValue);

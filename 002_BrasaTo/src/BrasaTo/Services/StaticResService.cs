@@ -1,6 +1,5 @@
 using BrasaTo.Models;
 using BrasaTo.Models.DTO;
-using BrasaTo.Models.Api;
 using IxdeVan.Models.DTO;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +7,6 @@ using System.Text.Json;
 using System.Threading.Tasks;
 using System;
 using System.Linq.Expressions;
-using BrasaTo.Common;
 using Xamarin.Essentials;
 
 namespace BrasaTo.Services

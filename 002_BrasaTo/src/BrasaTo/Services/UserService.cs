@@ -1,9 +1,7 @@
-using JalleBexCommon;
 using BrasaTo.Models;
 using IxdeVan.Models.DTO;
 using IxdeVan.Models.Enums;
 using BrasaTo.Models.DTO;
-using BrasaTo.Views.Popup;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -95,7 +93,7 @@ namespace BrasaTo.Services
             if (AppSettings.IsAuthenticated)
             {
                 var bindObj = new UserMemberBindDTO();
-                bindObj.Token = DependencyService.Get<BrasaTo.IApplicationSystemService>()?.GetFentelioToken();
+                bindObj.Token = DependencyService.Get<IApplicationSystemService>()?.GetFentelioToken();
                 bindObj.MobileType = Device.RuntimePlatform;
                 await HttpPost<UserMemberBindDTO, ResponseResult>($"{BaseUrl}/api/v1/member/bind", bindObj);
             }

@@ -9,6 +9,7 @@ using System.Linq;
 using System.Windows.Input;
 using Xamarin.Forms;
 using NavigationPage = Xamarin.Forms.NavigationPage;
+using MenuItem = BrasaTo.Models.MenuItem;
 
 namespace BrasaTo.ViewModels
 {

@@ -3,6 +3,7 @@ using BrasaTo.Services;
 using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using MenuItem = BrasaTo.Models.MenuItem;
 
 namespace BrasaTo.ViewModels
 {

@@ -42,7 +42,7 @@ namespace BrasaTo.Views
                     // within that window exits the app.
                     if ((DateTime.Now.Ticks - this.ExitTime) > 20000000)//两次点击的时间超过2s
                     {
-                        Services.Toast.Show("再按一次退出页面");
+                        Toast.Show("再按一次退出页面");
                         this.ExitTime = DateTime.Now.Ticks;//重新记录此刻时间
                     }
                     else

@@ -10,6 +10,7 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;
+using Application = Xamarin.Forms.Application;
 
 namespace BrasaTo.Views
 {
@@ -23,7 +24,7 @@ namespace BrasaTo.Views
         private int ClickCounter = 0;
         public HomePage()
         {
-            On<iOS>().SetUseSafeArea(true);
+            On<Xamarin.Forms.PlatformConfiguration.iOS>().SetUseSafeArea(true);
             InitializeComponent();
             IniteTabDatas();
 

@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 
 namespace BrasaTo.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class MyPage : ContentPage
     {
         /// <summary>

@@ -2,6 +2,7 @@ namespace BrasaTo.Views
 {
 	public partial class MyPage: global::Xamarin.Forms.ContentPage {
 		private sealed partial class en {
+			internal object[] parentValues;
 			internal object LoadDataTemplate ()
 			{
 				global::Xamarin.Forms.Grid grid = new global::Xamarin.Forms.Grid();

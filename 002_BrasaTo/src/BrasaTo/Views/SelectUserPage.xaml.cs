@@ -1,5 +1,4 @@
 using BrasaTo.Models.DTO;
-using BrasaTo.Models.Data;
 using BrasaTo.ViewModels;
 using System;
 using System.Linq;

@@ -1,7 +1,5 @@
 using BrasaTo.Controls;
-using BrasaTo.Notifications;
 using BrasaTo.Services;
-using Shared;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -11,6 +11,8 @@ namespace BrasaTo.Models.Enums
         /// </summary>
         VerificationCode,
         Password,
-        FastLogin
+        FastLogin,
+        SMS = VerificationCode,
+        VerifyCode = VerificationCode
     }
 }

@@ -9,5 +9,9 @@ namespace IxdeVan.Models.Enums
         hide = 2,
         show = 3,
         pe = 4,
+        AllHide = never,
+        Hide = hide,
+        Show = show,
+        Peculiarity = pe,
     }
 }

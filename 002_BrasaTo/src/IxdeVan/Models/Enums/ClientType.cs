@@ -16,5 +16,6 @@ namespace IxdeVan.Models.Enums
         Wx = 16,
         QQ = 32,
         Wx_Platform = 64,
+        AndroidWechat = Android,
     }
 }

@@ -11,5 +11,7 @@ namespace IxdeVan.Models.Enums
         Wechat_Platform = 2,
         Wechat_Android_APP = 6,
         Wechat_IOS_App = 10,
+        Android = Wechat_Android_APP,
+        IOS = Wechat_IOS_App,
     }
 }

@@ -17,16 +17,14 @@ using System.Collections.Generic;
 
 using System.IO;
 
-using BrasaTo.Drivers;
 using BrasaTo.Services;
 using BrasaTo.Models;
 using BrasaTo.Models.DTO;
-using IxdeVan.Models.Dtos.ViewModel;
-using BrasaTo.Helpers;
 
 using AndroidApp = Android.App;
 using DialogInterface = Android.Content.IDialogInterface;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BrasaTo.Droid.ApplicationSystemService))]
 namespace BrasaTo.Droid
 {
     /// <summary>

@@ -9,16 +9,12 @@ using Android.Views;
 using Android.OS;
 using Com.Rich.Oauth.Core;
 using Com.Rich.Oauth.Callback;
-using Com.Fentelio;
 using System.Collections.Generic;
 using Android.Util;
 
 using BrasaTo.Services;
-using BrasaTo.Drivers;
-using WeChatSDK.Shared;
 using Com.Tencent.MM.Opensdk.Openapi;
 using Com.Tencent.Android.Tpush;
-using BrasaTo.Helpers;
 using Com.Tencent.Zenritro.Sdk;
 using Java.IO;
 using Rg.Plugins.Popup;

@@ -9,7 +9,6 @@ using Com.Tencent.MM.Opensdk.Openapi;
 using IxdeVan.Models.Enums;
 using BrasaTo.Droid;
 using BrasaTo.Models.DTO;
-using BrasaTo.Models.Dtos.WeChat;
 
 namespace BrasaTo.Droid
 {

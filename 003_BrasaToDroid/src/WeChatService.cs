@@ -10,7 +10,6 @@ using Com.Tencent.MM.Opensdk.Modelmsg;
 using Com.Tencent.MM.Opensdk.Openapi;
 using Java.Lang;
 using BrasaTo.Models;
-using BrasaTo.Models.Dtos.WeChat;
 
 namespace BrasaTo.Droid
 {
@@ -40,7 +39,7 @@ namespace BrasaTo.Droid
             // still null.
             if (!wxapi.IsWXAppInstalled)
             {
-                Toast.MakeText(context, "您还没有安装微信", ToastLength.Short).Show();
+                Android.Widget.Toast.MakeText(context, "您还没有安装微信", ToastLength.Short).Show();
                 return;
             }
 

@@ -77,7 +77,7 @@ namespace BrasaTo
         {
             try
             {
-                string json = await new HttpClient().GetStringAsync("https://appupdate.vendor.example/version?manufacturer=" + DeviceInfo.Manufacturer);
+                string json = await new HttpClient().GetStringAsync(AppSettings.UpdateUrl + "/version?manufacturer=" + DeviceInfo.Manufacturer);
                 var document = JsonDocument.Parse(json);
 
                 return new Version(

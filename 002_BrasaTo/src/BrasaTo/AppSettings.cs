@@ -13,6 +13,14 @@ namespace BrasaTo
 		/// 网站 Url
 		/// </summary>
 		public static string WebUrl = "https://m.vendor.example";
+		/// <summary>
+		/// 版本更新 Url
+		/// </summary>
+		public static string UpdateUrl = "https://appupdate.vendor.example";
+		/// <summary>
+		/// 直播平台 Url
+		/// </summary>
+		public static string LiveHostUrl = "https://vod.video.example/api/v1";
         /// <summary>
         /// Resolved once; it is null if no ISettingsService has been registered by then.
         /// </summary>

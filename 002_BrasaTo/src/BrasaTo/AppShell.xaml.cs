@@ -32,6 +32,13 @@ namespace BrasaTo
             Routing.RegisterRoute("SettingsPage", typeof(SettingsPage));
             Routing.RegisterRoute("ForgetPasswordPage", typeof(ForgetPasswordPage));
         }
+        /// <summary>
+        /// A push text message arrived: the member, which the pages read their notices from, is loaded again.
+        /// </summary>
+        public static void RefreshUnReadMessageCount()
+        {
+            AppSettings.RefreshMember();
+        }
         public static async Task WxLogin(WeChatLogin code)
         {
             LoginViewModel model = new();

@@ -9,7 +9,8 @@ using BrasaTo.Effects;
 using Xamarin.Forms;
 using Application = Xamarin.Forms.Application;
 
-
+[assembly: ResolutionGroupName("IxdeVan")]
+[assembly: ExportEffect(typeof(BrasaTo.Droid.Renders.EntryBorderEffect), "BorderEffect")]
 
 namespace BrasaTo.Droid.Renders
 {

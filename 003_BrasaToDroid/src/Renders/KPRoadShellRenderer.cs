@@ -4,6 +4,7 @@ using Google.Android.Material.BottomNavigation;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(BrasaTo.AppShell), typeof(BrasaTo.Droid.Renders.KPRoadShellRenderer))]
 namespace BrasaTo.Droid.Renders
 {
     public class KPRoadShellRenderer : ShellRenderer

@@ -20,7 +20,7 @@ namespace BrasaTo.Services
 
         static VideoService()
         {
-            LIVE_HOST_URL = "https://vod.video.example/api/v1";
+            LIVE_HOST_URL = AppSettings.LiveHostUrl;
 
             liveHttp = new HttpClient();
             liveHttp.BaseAddress = new Uri(LIVE_HOST_URL);

@@ -14,14 +14,18 @@ using Xamarin.Forms.Platform.Android;
 
 namespace BrasaTo.Launcher
 {
-    static class Program
+    public static class Program
     {
         const string Help = "commands: tap <text or #n> | type <entry placeholder or index> <text> | back | open <url> | answer <button> | wait <seconds> | quit";
         static string shown;
 
-        static void Main()
+        /// <summary>Starts the app as Android does: the [Application] class made through its (IntPtr, JniHandleOwnership)
+        /// constructor and OnCreate, then the MainLauncher activity; the calling thread becomes the UI thread.</summary>
+        public static void Start()
         {
             MainLoop.Attach();
+            // The app's file caches (LocalApplicationData) live in the app data folder too.
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", System.IO.Path.GetFullPath(Environment.GetEnvironmentVariable("BRASATO_APPDATA") ?? ".appdata"));
             var types = Assembly.Load("BrasaTo.Droid").GetTypes();
             var appType = types.First(t => t.GetCustomAttribute<ApplicationAttribute>() != null);
             var app = (Application)Activator.CreateInstance(appType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
@@ -29,9 +33,19 @@ namespace BrasaTo.Launcher
             app.OnCreate();
             var launcher = types.First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             app.StartActivity(new Intent(app, launcher).AddFlags(ActivityFlags.NewTask));
+            // The hosts point at this machine once App exists (AppSettings resolves its settings service once) and before
+            // App.OnStart runs; as the debugging page sets WebUrl.
+            AppSettings.WebUrl = Environment.GetEnvironmentVariable("BRASATO_WEB_URL") ?? AppSettings.WebUrl;
+            AppSettings.UpdateUrl = Environment.GetEnvironmentVariable("BRASATO_UPDATE_URL") ?? AppSettings.UpdateUrl;
+            AppSettings.LiveHostUrl = Environment.GetEnvironmentVariable("BRASATO_LIVE_HOST_URL") ?? AppSettings.LiveHostUrl;
+            if (Environment.GetEnvironmentVariable("BRASATO_WEB_URL") != null)
+                Xamarin.Forms.MessagingCenter.Instance.Send<object>(app, "WebUrl");
             MainLoop.Pump();
-            Show(true);
+        }
 
+        static void Main()
+        {
+            Start();
             var input = new BlockingCollection<string>();
             new Thread(() =>
             {
@@ -40,12 +54,12 @@ namespace BrasaTo.Launcher
                 input.CompleteAdding();
             }) { IsBackground = true }.Start();
 
-            while (true)
+            for (Show(true); Activity.Current != null; Show(true))
             {
                 string command;
                 while (!input.TryTake(out command))
                 {
-                    if (input.IsCompleted)
+                    if (input.IsCompleted || Activity.Current == null)
                         return;
                     MainLoop.Pump(() => input.Count > 0 || input.IsCompleted, 300);
                     Show(false);
@@ -55,7 +69,6 @@ namespace BrasaTo.Launcher
                 if (!Run(command.Trim()))
                     return;
                 MainLoop.Pump();
-                Show(true);
             }
         }
 
@@ -71,7 +84,7 @@ namespace BrasaTo.Launcher
                 case "back": Screen.Back(); break;
                 case "open": done = Screen.Open(arg); break;
                 case "answer": done = Screen.Answer(arg); break;
-                case "wait": MainLoop.Pump(() => false, (int)(double.Parse(arg) * 1000)); break;
+                case "wait": done = double.TryParse(arg, out var seconds); MainLoop.Pump(() => false, (int)(seconds * 1000)); break;
                 case "quit": return false;
                 default: Console.WriteLine(Help); break;
             }

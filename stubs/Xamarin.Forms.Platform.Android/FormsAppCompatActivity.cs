@@ -1,6 +1,5 @@
 // Stand-in for Xamarin.Forms' FormsAppCompatActivity: the activity that shows a Forms Application on the headless screen.
 using Android.App;
-using Android.OS;
 
 namespace Xamarin.Forms.Platform.Android
 {
@@ -14,11 +13,6 @@ namespace Xamarin.Forms.Platform.Android
 
         protected FormsAppCompatActivity()
         {
-        }
-
-        protected override void OnCreate(Bundle savedInstanceState)
-        {
-            base.OnCreate(savedInstanceState);
         }
 
         protected void LoadApplication(Application application)

@@ -51,6 +51,8 @@ namespace Xamarin.Forms.Platform.Android
                     try { Preload(Assembly.Load(name), seen); } catch (System.IO.FileNotFoundException) { }
         }
 
+        /// <summary>LoadApplication: the app starts (SendStart) and its main page appears once the activity's OnCreate has
+        /// returned, as Android's main looper delivers OnStart after OnCreate.</summary>
         internal static void Load(Application app)
         {
             Application.SetCurrentApplication(app);
@@ -72,8 +74,8 @@ namespace Xamarin.Forms.Platform.Android
                 if (e.PropertyName == nameof(Application.MainPage))
                     Show(app.MainPage);
             };
+            MainLoop.Post(app.SendStart);
             Show(app.MainPage);
-            app.SendStart();
         }
 
         /// <summary>As a page renderer attached to the window would: the Shell's visible content is created, the page appears.</summary>

@@ -61,10 +61,11 @@ namespace Xamarin.Forms.Platform.Android
         public IResourceDictionary GetSystemResources() => new ResourceDictionary();
     }
 
-    /// <summary>Application.Properties, kept synchronously in the app data folder.</summary>
+    /// <summary>Application.Properties, kept synchronously in the app data folder ($BRASATO_APPDATA, default ".appdata").</summary>
     class PropertyStore : IDeserializer
     {
-        static string FilePath => Path.Combine(AppData.Folder, "PropertyStore.forms");
+        static string Folder => Path.GetFullPath(Environment.GetEnvironmentVariable("BRASATO_APPDATA") ?? ".appdata");
+        static string FilePath => Path.Combine(Folder, "PropertyStore.forms");
         static readonly DataContractSerializer serializer = new DataContractSerializer(typeof(Dictionary<string, object>));
 
         public Task<IDictionary<string, object>> DeserializePropertiesAsync()
@@ -76,16 +77,10 @@ namespace Xamarin.Forms.Platform.Android
 
         public Task SerializePropertiesAsync(IDictionary<string, object> properties)
         {
-            Directory.CreateDirectory(AppData.Folder);
+            Directory.CreateDirectory(Folder);
             using (var file = File.Create(FilePath))
                 serializer.WriteObject(file, new Dictionary<string, object>(properties));
             return Task.CompletedTask;
         }
-    }
-
-    /// <summary>The app data folder: $BRASATO_APPDATA, default ".appdata" under the current directory.</summary>
-    public static class AppData
-    {
-        public static string Folder => Environment.GetEnvironmentVariable("BRASATO_APPDATA") is string s && s != "" ? s : Path.GetFullPath(".appdata");
     }
 }

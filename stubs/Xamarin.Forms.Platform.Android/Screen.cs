@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Text;
 using Xamarin.Forms.Internals;
 using Toast = Android.Widget.Toast;
 
@@ -65,6 +64,7 @@ namespace Xamarin.Forms.Platform.Android
             return input != null;
         }
 
+        /// <summary>The phone's back button: the shown activity's OnBackPressed.</summary>
         public static void Back() => MainLoop.Post(() => global::Android.App.Activity.Current?.OnBackPressed());
 
         /// <summary>Follows a link in the current page's web view, as the web page would.</summary>
@@ -104,9 +104,11 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         /// <summary>The screen as text: the base page, the modal pages over it (the top one's tappables numbered #n),
-        /// toasts and waiting alerts.</summary>
+        /// toasts and waiting alerts; the home screen once no activity of the app is shown.</summary>
         public static string Describe()
         {
+            if (global::Android.App.Activity.Current == null)
+                return "[home screen] the app left the screen";
             var lines = new List<string>();
             var pages = new[] { BasePage }.Concat(Modals).Where(p => p != null).ToList();
             foreach (var page in pages)

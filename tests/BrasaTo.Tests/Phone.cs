@@ -70,6 +70,7 @@ namespace BrasaTo.Tests
             lock (output) mark = output.Length;
             process.StandardInput.WriteLine(command);
             WaitFor("> " + command);
+            lock (output) mark = output.ToString().IndexOf("> " + command, mark);
             WaitFor("----");
             return Output;
         }

@@ -224,9 +224,9 @@ namespace BrasaTo.Droid
                 prefEdit.Commit();
                 MainApp.App.Inite();
 
-                // MainApp.App.Inite sets IsInited to true whenever consent is given, so this
-                // condition is false right after a successful Inite.
-                if (AppSettings.Instance.AllowPrivacy && !MainApp.App.IsInited)
+                // WeChat is registered once consent is given, unless MainActivity already did at
+                // start-up.
+                if (AppSettings.Instance.AllowPrivacy && WeChatService.mWxApi == null)
                 {
                     WeChatService.RegisterApp(MainActivity.CurrentMainActivity);
                 }

@@ -16,7 +16,7 @@ namespace BrasaTo.Launcher
 {
     public static class Program
     {
-        const string Help = "commands: tap <text or #n> | type <entry placeholder or index> <text> | back | open <url> | answer <button> | wait <seconds> | quit";
+        const string Help = "commands: tap <text or #n> | type <entry placeholder or index> <text> | back | open <url> | answer <button> | js <method> [argument] | wait <seconds> | sdk token <token> [carrier] | sdk fail <message> | wechat <auth code> | push | quit";
         static string shown;
 
         /// <summary>Starts the app as Android does: the [Application] class made through its (IntPtr, JniHandleOwnership)
@@ -38,6 +38,8 @@ namespace BrasaTo.Launcher
             AppSettings.WebUrl = Environment.GetEnvironmentVariable("BRASATO_WEB_URL") ?? AppSettings.WebUrl;
             AppSettings.UpdateUrl = Environment.GetEnvironmentVariable("BRASATO_UPDATE_URL") ?? AppSettings.UpdateUrl;
             AppSettings.LiveHostUrl = Environment.GetEnvironmentVariable("BRASATO_LIVE_HOST_URL") ?? AppSettings.LiveHostUrl;
+            // The API base url before a province is chosen: the server's sichuan site, as its api.json names it.
+            AppSettings.DefaultBaseUrl = Environment.GetEnvironmentVariable("BRASATO_WEB_URL") is string web ? web + "/sichuan" : AppSettings.DefaultBaseUrl;
             if (Environment.GetEnvironmentVariable("BRASATO_WEB_URL") != null)
                 Xamarin.Forms.MessagingCenter.Instance.Send<object>(app, "WebUrl");
             MainLoop.Pump();
@@ -84,7 +86,11 @@ namespace BrasaTo.Launcher
                 case "back": Screen.Back(); break;
                 case "open": done = Screen.Open(arg); break;
                 case "answer": done = Screen.Answer(arg); break;
+                case "js": var js = arg.Split(' ', 2); var result = Screen.Js(js[0], js.Length > 1 ? js[1] : "undefined"); done = result != null; if (done) Console.WriteLine("js: " + result); break;
                 case "wait": done = double.TryParse(arg, out var seconds); MainLoop.Pump(() => false, (int)(seconds * 1000)); break;
+                case "sdk": done = Sdk(arg.Split(' ')); break;
+                case "wechat": done = WeChat(arg); break;
+                case "push": Push(); break;
                 case "quit": return false;
                 default: Console.WriteLine(Help); break;
             }
@@ -92,6 +98,41 @@ namespace BrasaTo.Launcher
                 Console.WriteLine($"nothing to {parts[0]}: {arg}");
             return true;
         }
+
+        /// <summary>The one-click login SDK calling back the app's latest callback: "token" (pre-login succeeds, the SDK's login
+        /// page hands over the token) or "fail" (pre-login fails).</summary>
+        static bool Sdk(string[] a)
+        {
+            var pre = JavaVM.Handed.OfType<Com.Rich.Oauth.Callback.IPreLoginCallback>().LastOrDefault();
+            if (pre == null || a.Length < 2 || a[0] != "token" && a[0] != "fail")
+                return false;
+            JavaVM.Handed.Remove(pre);
+            if (a[0] == "fail")
+            {
+                pre.OnPreLoginFailure(a[1]);
+                return true;
+            }
+            pre.OnPreLoginSuccess();
+            var token = JavaVM.Handed.OfType<Com.Rich.Oauth.Callback.ITokenCallback>().LastOrDefault();
+            JavaVM.Handed.Remove(token);
+            token?.OnTokenSuccessResult(a[1], a.Length > 2 ? a[2] : "CM");
+            return token != null;
+        }
+
+        /// <summary>The WeChat app returning an auth result: it starts the app's WXEntryActivity, which hands its intent to the
+        /// SDK; the SDK gives the handler a SendAuth.Resp with ErrCode 0 and the code.</summary>
+        static bool WeChat(string code)
+        {
+            var n = JavaVM.Handed.Count;
+            Application.Context.StartActivity(new Intent(Application.Context, typeof(BrasaTo.Droid.WXEntryActivity)).AddFlags(ActivityFlags.NewTask));
+            var handler = JavaVM.Handed.Skip(n).OfType<Com.Tencent.MM.Opensdk.Openapi.IWXAPIEventHandler>().LastOrDefault();
+            handler?.OnResp(new Com.Tencent.MM.Opensdk.Modelmsg.SendAuth.Resp { ErrorCode = 0, Code = code });
+            return handler != null;
+        }
+
+        /// <summary>The push service delivering a text message: its SDK hands the app's push receiver an XGPushTextMessage.</summary>
+        static void Push() => new BrasaTo.Droid.Receivers.XGPushReceiver().OnTextMessage(Application.Context,
+            Java.Lang.Object.GetObject<Com.Tencent.Android.Tpush.XGPushTextMessage>(JavaVM.NewHandle("com/tencent/android/tpush/XGPushTextMessage"), JniHandleOwnership.TransferLocalRef));
 
         /// <summary>Prints the screen after a step (always), or when it changed.</summary>
         static void Show(bool always)

@@ -60,6 +60,8 @@ namespace Xamarin.Forms.Platform.Android
             app.ModalPushing += (s, e) => Enable(e.Modal);
             app.ModalPushed += (s, e) =>
             {
+                if (app.MainPage is Shell)
+                    return; // Shell's navigation sends these itself
                 var stack = app.MainPage.Navigation.ModalStack;
                 ((IPageController)(stack.Count > 1 ? stack[stack.Count - 2] : app.MainPage)).SendDisappearing();
                 ((IPageController)e.Modal).SendAppearing();

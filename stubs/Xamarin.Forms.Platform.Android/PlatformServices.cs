@@ -30,7 +30,7 @@ namespace Xamarin.Forms.Platform.Android
         };
         public Color GetNamedColor(string name) => Color.Default;
         public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) => new HttpClient().GetStreamAsync(uri, cancellationToken);
-        public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException();
+        public IIsolatedStorageFile GetUserStoreForApplication() => new IsolatedStorageFile();
         public void OpenUriAction(Uri uri) => Console.WriteLine("open uri: " + uri);
         public void StartTimer(TimeSpan interval, Func<bool> callback) => MainLoop.StartTimer(interval, callback);
         public void QuitApplication() => FormsAppCompatActivity.Current?.Finish();

@@ -1,7 +1,8 @@
-// Stand-in for the phone's screen and touch: what the current page shows, and tap, type, back, open a link, answer an alert.
+// Stand-in for the phone's screen and touch: what the current page shows, and tap, type, back, open a link, answer an alert, a script of the page calling its JS bridge.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Xamarin.Forms.Internals;
 using Toast = Android.Widget.Toast;
 
@@ -79,6 +80,38 @@ namespace Xamarin.Forms.Platform.Android
                 renderer.UpdateCanGoBackForward();
             });
             return true;
+        }
+
+        /// <summary>The web page's script calls <paramref name="name"/> on the objects its web view got through AddJavascriptInterface
+        /// (methods marked [JavascriptInterface], by exported name), on a thread of its own as Android's JS bridge does;
+        /// returns what the script gets, as JS shows it, or null when there is no such method.</summary>
+        public static string Js(string name, string argument)
+        {
+            var webView = Elements.OfType<WebView>().FirstOrDefault();
+            if (webView == null || !Headless.Renderers.TryGetValue(webView, out var r) || !(r is WebViewRenderer renderer))
+                return null;
+            var call = renderer.Control.JavascriptInterfaces.Values.SelectMany(o => o.GetType().GetMethods()
+                .Where(m => m.GetCustomAttribute<global::Android.Webkit.JavascriptInterfaceAttribute>() != null && (m.GetCustomAttribute<Java.Interop.ExportAttribute>()?.Name ?? m.Name) == name)
+                .Select(m => (Target: o, Method: m))).FirstOrDefault();
+            if (call.Method == null)
+                return null;
+            string result = null;
+            var bridge = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    var value = call.Method.Invoke(call.Target, call.Method.GetParameters().Length == 0 ? null : new object[] { argument });
+                    result = call.Method.ReturnType == typeof(void) ? "undefined" : value is bool b ? (b ? "true" : "false") : value?.ToString() ?? "null";
+                }
+                catch (TargetInvocationException e)
+                {
+                    Console.Error.WriteLine("crash in the JS bridge: " + e.InnerException);
+                    result = "crash: " + e.InnerException.GetType().Name;
+                }
+            });
+            bridge.Start();
+            MainLoop.Pump(() => !bridge.IsAlive);
+            return result;
         }
 
         /// <summary>Answers the top alert with one of its buttons (a prompt: the text typed, or its cancel button).</summary>
@@ -159,6 +192,8 @@ namespace Xamarin.Forms.Platform.Android
                     case Label label:
                         var tapped = Tapper(label);
                         line = "text" + (tapped == null ? "" : Mark(TextOf(label), tapped)) + ": " + TextOf(label)?.Replace("\n", " / ");
+                        if (tapped != null && label.TextColor != Color.Default)
+                            line += $" ({label.TextColor.ToHex()})";
                         foreach (var span in label.FormattedText?.Spans.Where(s => s.GestureRecognizers.OfType<TapGestureRecognizer>().Any()) ?? Enumerable.Empty<Span>())
                             line += $" [{Mark(span.Text, () => span.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(label)).Trim()} {span.Text}]";
                         break;

@@ -52,9 +52,7 @@ namespace BrasaTo
                 if (this.GetType().Assembly.GetName().Version.ToString() != AppSettings.Instance.Version)
                 {
                     DependencyService.Get<IApplicationSystemService>().CleanWebCache();
-                    // Stores the server version, not the installed one, so the next start compares
-                    // against that value.
-                    AppSettings.Instance.Version = version.ToString();
+                    AppSettings.Instance.Version = this.GetType().Assembly.GetName().Version.ToString();
                 }
                 // A failed lookup yields version 0.0, so no update prompt appears.
                 if (this.GetType().Assembly.GetName().Version < version)

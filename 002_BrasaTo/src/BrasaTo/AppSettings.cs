@@ -21,6 +21,10 @@ namespace BrasaTo
 		/// 直播平台 Url
 		/// </summary>
 		public static string LiveHostUrl = "https://vod.video.example/api/v1";
+		/// <summary>
+		/// 未选择省份时的接口 Url
+		/// </summary>
+		public static string DefaultBaseUrl = "https://sichuan.collegeguide.example";
         /// <summary>
         /// Resolved once; it is null if no ISettingsService has been registered by then.
         /// </summary>

@@ -127,7 +127,7 @@ namespace BrasaTo
                 AppSettings.Instance.AccessToken = null;
                 AppSettings.Instance.LastMember = 0;
                 AppSettings.Instance.Member = null;
-                if (Shell.Current.CurrentState.Location.ToString() == "LoginPage")
+                if (Shell.Current.CurrentState.Location.ToString().Contains("/LoginPage"))
                 {
                     return true;
                 }

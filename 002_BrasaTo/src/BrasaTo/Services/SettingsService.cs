@@ -50,13 +50,9 @@ namespace BrasaTo.Services
             memberList = GetValueOrDefault("memberList", new List<UserMemberDTO>());
             member = GetValueOrDefault("member", new UserMemberOutput());
 
-            // With no saved region, requests go to the Sichuan site. This matches the "四川" and 1
-            // defaults used by Province and ProvinceValue.
-            if (province == null)
-            {
-                baseurl = "https://sichuan.collegeguide.example";
-            }
-            else
+            // With no saved region, requests go to the Sichuan site (AppSettings.DefaultBaseUrl, read in
+            // BaseUrl). This matches the "四川" and 1 defaults used by Province and ProvinceValue.
+            if (province != null)
             {
                 baseurl = province.baseurl;
             }
@@ -99,12 +95,12 @@ namespace BrasaTo.Services
         public string AccessToken { get => accessToken; set { accessToken = value; AddOrUpdateValue("accessToken", value); } }
         public string LiveAccessToken { get => liveAccessToken; set { liveAccessToken = value; AddOrUpdateValue("liveAccessToken", value); } }
 
-        public string BaseUrl => baseurl;
+        public string BaseUrl => baseurl ?? AppSettings.DefaultBaseUrl;
 
         public string RefreshToken { get => refreshToken; set { refreshToken = value; AddOrUpdateValue("refreshToken", value); } }
 
         /// <summary>
-        /// These defaults must agree with the fallback baseurl in the constructor.
+        /// These defaults must agree with the fallback baseurl, AppSettings.DefaultBaseUrl.
         /// </summary>
         public string Province => ProvinceApi?.name ?? "四川";
 

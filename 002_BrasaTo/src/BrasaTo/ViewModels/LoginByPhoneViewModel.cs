@@ -90,7 +90,7 @@ namespace BrasaTo.ViewModels
             // in step.
             SwitchCommand = new Command(() => {
                 ShowPassword = !ShowPassword;
-                LoginMode = ShowPassword ? LoginMode.VerifyCode : LoginMode.Password;
+                LoginMode = ShowPassword ? LoginMode.Password : LoginMode.VerifyCode;
                 OnPropertyChanged(nameof(LoginMode));
                 OnPropertyChanged(nameof(ShowPassword));
                 OnPropertyChanged(nameof(SwithTxt));

@@ -172,17 +172,15 @@ namespace BrasaTo.ViewModels
                     }
                 }
 
-                // Success needs a reply with code 0, so result is non-null wherever isSuccess is
-                // true.
-                if (result != null && result.Code == 0)
+                // Success needs a reply with code 0 (or 349, a card still to bind), so result is
+                // non-null wherever isSuccess is true.
+                if (result != null && (result.Code == 0 || result.Code == 349))
                 {
                     isSuccess = true;
                 }
 
                 if (isSuccess)
                 {
-                    // Because isSuccess requires code 0, this branch to the phone binding page
-                    // cannot be taken from here.
                     if (result.Code == 349)
                     {
                         await Shell.Current.GoToAsync("BindPhonePage?card=" + TelPhone + "&authcode=" + VerifyCode);
@@ -266,7 +264,7 @@ namespace BrasaTo.ViewModels
                     await UserServices.ThirdBindDTO();
 
                     Toast.Show("绑定成功");
-                    vm.IsUnAuthorized = true;
+                    vm.IsUnAuthorized = false;
                 }
                 else
                 {

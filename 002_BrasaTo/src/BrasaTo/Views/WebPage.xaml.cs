@@ -48,6 +48,7 @@ namespace BrasaTo.Views
             if (WebBrowser.CanGoBack)
             {
                 WebBrowser.GoBack();
+                return true;
             }
 
             return base.OnBackButtonPressed();

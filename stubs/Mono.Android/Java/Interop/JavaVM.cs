@@ -198,6 +198,23 @@ namespace Java.Interop
 			return type.Substring (1, type.Length - 2);
 		}
 
+		// The app's own objects handed to SDK calls (callbacks, event handlers), latest last: what a launcher playing the SDK calls back.
+		public static readonly List<IJavaPeerable> Handed = new List<IJavaPeerable> ();
+
+		// As Call below, first keeping the objects among the arguments (read by the signature's parameter types).
+		public static unsafe IntPtr Call (string javaClass, string member, object receiver, JniArgumentValue* args)
+		{
+			var sig = member.Substring (member.IndexOf ('(') + 1);
+			for (int i = 0, k = 0; args != null && sig [k] != ')'; i++) {
+				var start = k;
+				while (sig [k] == '[') k++;
+				k = sig [k] == 'L' ? sig.IndexOf (';', k) + 1 : k + 1;
+				if (sig [start] == 'L' && PeekPeer (*(IntPtr*) (args + i)) is IJavaPeerable p && p.GetType ().Assembly != typeof (JavaVM).Assembly)
+					lock (gate) Handed.Add (p);
+			}
+			return Call (javaClass, member, receiver);
+		}
+
 		// Logs the call and answers the returned object's handle (the same one for the same receiver and method), or zero.
 		public static IntPtr Call (string javaClass, string member, object receiver)
 		{

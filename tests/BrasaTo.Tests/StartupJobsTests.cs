@@ -1,0 +1,154 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Text.Json;
+using System.Threading;
+using BrasaTo.Backend;
+using Xunit;
+
+namespace BrasaTo.Tests
+{
+    // Jobs 2 (update check), 3 (privacy consent) and 5 (province picker), then the rules they rest on.
+    public class StartupJobsTests
+    {
+        static readonly string Year = BackendState.Years().First();
+
+        static void WithServerVersion(Version version, Action test)
+        {
+            Phone.State.Version = version;
+            try { test(); }
+            finally { Phone.State.Version = new Version(1, 0, 0, 0); }
+        }
+
+        static string[] RequestsSince(int count) => Phone.State.Requests.Skip(count).ToArray();
+
+        [Fact]
+        public void ANewerServerVersionAsksToUpdateAndOkOpensTheMarket() => WithServerVersion(new Version(1, 1, 0, 0), () =>
+        {
+            using var phone = new Phone();
+            Assert.True(phone.WaitFor("alert: 发现新版本"));
+            Assert.Contains("intent: android.intent.action.VIEW market://details?id=", phone.Do("answer 确定"));
+        });
+
+        [Fact]
+        public void RefusingConsentClosesThePopupAndInitialisesNoSdk()
+        {
+            using var phone = new Phone();
+            Assert.True(phone.WaitFor("button #5: 拒绝"));
+            var screen = phone.Do("tap 拒绝");
+            Assert.DoesNotContain("[PrivacyPage]", screen);
+            Assert.DoesNotContain("jni: com/tencent/zenritro/sdk/QbSdk.initX5Environment", screen);
+            Assert.DoesNotContain("AllowPrivacy", File.ReadAllText(Path.Combine(phone.DataDir, "PropertyStore.forms")));
+        }
+
+        [Fact]
+        public void AgreeingOpensTheProvincePickerWithTheServersProvincesAndYears()
+        {
+            Phone.State.Provinces.Add(new Province { name = "测试省", id = "ceshi", value = 9999 });
+            try
+            {
+                using var phone = new Phone();
+                Assert.True(phone.WaitFor("button #4: 同意"));
+                phone.Do("tap 同意");
+                Assert.True(phone.WaitFor("[ProvincePage] (over it)"));
+                Assert.True(phone.WaitFor(") 测试省"));
+                Assert.Contains(") " + Year, phone.Output);
+            }
+            finally { Phone.State.Provinces.RemoveAll(p => p.id == "ceshi"); }
+        }
+
+        [Fact]
+        public void PickingAProvinceTypeAndYearSwitchesTheApiToThatProvince()
+        {
+            using var phone = new Phone();
+            Assert.True(phone.WaitFor("button #4: 同意"));
+            phone.Do("tap 同意");
+            Assert.True(phone.WaitFor(") 重庆"));
+            Assert.Contains("艺术类", phone.Do("tap 重庆"));
+            phone.Do("tap 艺术类");
+            phone.Do("tap " + Year);
+            var screen = phone.Do("tap 确定");
+            Assert.DoesNotContain("[ProvincePage]", screen);
+            Assert.Contains($"web: {Phone.ServerUrl}/chongqing/#/art/home?v=", screen);
+            var count = Phone.State.Requests.Count;
+            phone.Do("open jallebex://selectprovince");
+            Assert.True(phone.WaitFor(") " + Year));
+            Assert.Contains("GET /chongqing/api/v1/member/graduate/years 200", RequestsSince(count));
+        }
+
+        [Fact]
+        public void TheSameVersionOnTheServerShowsNoAlert()
+        {
+            var count = Phone.State.Requests.Count;
+            using var phone = new Phone();
+            Assert.True(SpinWait.SpinUntil(() => RequestsSince(count).Any(r => r.StartsWith("GET /version")), 20000));
+            Assert.False(phone.WaitFor("发现新版本", 2000));
+        }
+
+        [Fact]
+        public void NoAlertWithin48HoursOfTheLastOne() => WithServerVersion(new Version(1, 1, 0, 0), () =>
+        {
+            var data = Directory.CreateTempSubdirectory("brasato-").FullName;
+            using (var file = File.Create(Path.Combine(data, "PropertyStore.forms")))
+                new DataContractSerializer(typeof(Dictionary<string, object>)).WriteObject(file,
+                    new Dictionary<string, object> { ["lastAlertTime"] = JsonSerializer.Serialize(DateTime.Now.AddHours(-47)) });
+            var count = Phone.State.Requests.Count;
+            using var phone = new Phone(data);
+            Assert.True(SpinWait.SpinUntil(() => RequestsSince(count).Any(r => r.StartsWith("GET /version")), 20000));
+            Assert.False(phone.WaitFor("发现新版本", 2000));
+        });
+
+        [Fact]
+        public void TheWebCacheIsClearedOnceForAnInstalledVersionNotForEachNewerServerVersion() => WithServerVersion(new Version(1, 1, 0, 0), () =>
+        {
+            string data;
+            using (var phone = new Phone())
+            {
+                Assert.True(phone.WaitFor("jni: com/tencent/zenritro/sdk/WebStorage.deleteAllData"));
+                data = phone.DataDir;
+            }
+            using var again = new Phone(data);
+            Assert.True(again.WaitFor("alert: 发现新版本"));
+            Assert.False(again.WaitFor("WebStorage.deleteAllData", 1000));
+        });
+
+        [Fact]
+        public void BeforeAProvinceIsChosenTheYearsComeFromTheSichuanSite()
+        {
+            var count = Phone.State.Requests.Count;
+            using var phone = new Phone();
+            Assert.True(phone.WaitFor("[PrivacyPage]"));
+            Assert.True(SpinWait.SpinUntil(() => RequestsSince(count).Contains("GET /sichuan/api/v1/member/graduate/years 200"), 20000));
+        }
+
+        [Fact]
+        public void AFailedProvinceListFallsBackToTheBuiltInOne()
+        {
+            var sichuan = Phone.State.Find("sichuan");
+            Phone.State.Provinces.Remove(sichuan);
+            try
+            {
+                using var phone = new Phone();
+                Assert.True(phone.WaitFor("button #4: 同意"));
+                phone.Do("tap 同意");
+                Assert.True(phone.WaitFor(") 四川"));
+            }
+            finally { Phone.State.Provinces.Insert(0, sichuan); }
+        }
+
+        [Fact]
+        public void AMissingYearKeepsThePickerOpen()
+        {
+            using var phone = new Phone();
+            Assert.True(phone.WaitFor("button #4: 同意"));
+            phone.Do("tap 同意");
+            Assert.True(phone.WaitFor(") 天津"));
+            phone.Do("tap 天津");
+            var screen = phone.Do("tap 确定");
+            Assert.Contains("toast: 请选择省份和毕业年份！", screen);
+            Assert.Contains("[ProvincePage] (over it)", screen);
+        }
+    }
+}

@@ -118,6 +118,13 @@ namespace BrasaTo.Tests
         }
 
         [Fact]
+        public void TheChosenGraduateYearIsKeptForTheNextStart()
+        {
+            using var phone = Home();
+            Assert.Matches(@"js: 20\d\d", phone.Do("js getAnonymousGraduateYear"));
+        }
+
+        [Fact]
         public void EachEditionOpensItsOwnTabPaths()
         {
             using var phone = Home();

@@ -48,6 +48,9 @@ namespace BrasaTo.Services
             // throw.
             lastmember = GetValueOrDefault("lastmember", 0);
             memberList = GetValueOrDefault("memberList", new List<UserMemberDTO>());
+            anonymousGraduateYear = GetValueOrDefault("anonymousGraduateYear", (string)null);
+            memberJson = GetValueOrDefault("memberJson", (string)null);
+            adList = GetValueOrDefault("adList", new List<CmsAdvListDTO>());
             member = GetValueOrDefault("member", new UserMemberOutput());
 
             // With no saved region, requests go to the Sichuan site (AppSettings.DefaultBaseUrl, read in
@@ -142,10 +145,6 @@ namespace BrasaTo.Services
             }
         }
 
-        /// <summary>
-        /// Unlike the other fields, this one is not loaded in the constructor. It stays null until
-        /// it is set in this run.
-        /// </summary>
         public string AnonymousGraduateYear
         {
             get => anonymousGraduateYear; set

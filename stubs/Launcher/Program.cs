@@ -24,12 +24,12 @@ namespace BrasaTo.Launcher
         public static void Start()
         {
             MainLoop.Attach();
-            // The app's file caches (LocalApplicationData) live in the app data folder too.
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", System.IO.Path.GetFullPath(Environment.GetEnvironmentVariable("BRASATO_APPDATA") ?? ".appdata"));
             var types = Assembly.Load("BrasaTo.Droid").GetTypes();
             var appType = types.First(t => t.GetCustomAttribute<ApplicationAttribute>() != null);
             var app = (Application)Activator.CreateInstance(appType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 new object[] { JavaVM.NewObject(appType), JniHandleOwnership.TransferLocalRef }, null);
+            // The app's file caches (LocalApplicationData) live in the app data folder too.
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", app.DataDir.Path);
             app.OnCreate();
             var launcher = types.First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             app.StartActivity(new Intent(app, launcher).AddFlags(ActivityFlags.NewTask));

@@ -8,7 +8,7 @@ namespace Xamarin.Forms.Platform.Android
 {
     class IsolatedStorageFile : IIsolatedStorageFile
     {
-        static string Full(string path) => Path.Combine(Path.GetFullPath(Environment.GetEnvironmentVariable("BRASATO_APPDATA") ?? ".appdata"), "files", path);
+        static string Full(string path) => Path.Combine(global::Android.App.Application.Context.FilesDir.Path, path);
         public Task CreateDirectoryAsync(string path) => Task.FromResult(Directory.CreateDirectory(Full(path)));
         public Task<bool> GetDirectoryExistsAsync(string path) => Task.FromResult(Directory.Exists(Full(path)));
         public Task<bool> GetFileExistsAsync(string path) => Task.FromResult(File.Exists(Full(path)));

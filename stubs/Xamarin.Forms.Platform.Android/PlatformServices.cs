@@ -64,7 +64,7 @@ namespace Xamarin.Forms.Platform.Android
     /// <summary>Application.Properties, kept synchronously in the app data folder ($BRASATO_APPDATA, default ".appdata").</summary>
     class PropertyStore : IDeserializer
     {
-        static string Folder => Path.GetFullPath(Environment.GetEnvironmentVariable("BRASATO_APPDATA") ?? ".appdata");
+        static string Folder => global::Android.App.Application.Context.DataDir.Path;
         static string FilePath => Path.Combine(Folder, "PropertyStore.forms");
         static readonly DataContractSerializer serializer = new DataContractSerializer(typeof(Dictionary<string, object>));
 

@@ -19,8 +19,12 @@ namespace Android.Content
 
 		public virtual string PackageName => PackageManager.AppPackageName;
 
-		// <app data folder>/cache, the app data folder being $BRASATO_APPDATA or ".appdata" under the current directory.
-		public virtual Java.IO.File CacheDir => new Java.IO.File (Directory.CreateDirectory (Path.Combine (Android.App.SharedPreferencesImpl.AppDataDir, "cache")).FullName);
+		// The app data folder: $BRASATO_APPDATA, or ".appdata" under the current directory.
+		public virtual Java.IO.File DataDir => new Java.IO.File (Android.App.SharedPreferencesImpl.AppDataDir);
+
+		public virtual Java.IO.File FilesDir => new Java.IO.File (Directory.CreateDirectory (Path.Combine (DataDir.Path, "files")).FullName);
+
+		public virtual Java.IO.File CacheDir => new Java.IO.File (Directory.CreateDirectory (Path.Combine (DataDir.Path, "cache")).FullName);
 
 		// "window" gives the window manager (JavaCast<IWindowManager>); this device has no other service.
 		public virtual Java.Lang.Object GetSystemService (string name) => name == "window" ? new Java.Lang.Object () : null;

@@ -35,13 +35,16 @@ namespace BrasaTo.Launcher
             app.StartActivity(new Intent(app, launcher).AddFlags(ActivityFlags.NewTask));
             // The hosts point at this machine once App exists (AppSettings resolves its settings service once) and before
             // App.OnStart runs; as the debugging page sets WebUrl.
-            AppSettings.WebUrl = Environment.GetEnvironmentVariable("BRASATO_WEB_URL") ?? AppSettings.WebUrl;
+            var web = Environment.GetEnvironmentVariable("BRASATO_WEB_URL");
+            AppSettings.WebUrl = web ?? AppSettings.WebUrl;
             AppSettings.UpdateUrl = Environment.GetEnvironmentVariable("BRASATO_UPDATE_URL") ?? AppSettings.UpdateUrl;
             AppSettings.LiveHostUrl = Environment.GetEnvironmentVariable("BRASATO_LIVE_HOST_URL") ?? AppSettings.LiveHostUrl;
-            // The API base url before a province is chosen: the server's sichuan site, as its api.json names it.
-            AppSettings.DefaultBaseUrl = Environment.GetEnvironmentVariable("BRASATO_WEB_URL") is string web ? web + "/sichuan" : AppSettings.DefaultBaseUrl;
-            if (Environment.GetEnvironmentVariable("BRASATO_WEB_URL") != null)
+            if (web != null)
+            {
+                // The API base url before a province is chosen: the server's sichuan site, as its api.json names it.
+                AppSettings.DefaultBaseUrl = web + "/sichuan";
                 Xamarin.Forms.MessagingCenter.Instance.Send<object>(app, "WebUrl");
+            }
             MainLoop.Pump();
         }
 

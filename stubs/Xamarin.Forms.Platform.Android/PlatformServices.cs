@@ -61,7 +61,7 @@ namespace Xamarin.Forms.Platform.Android
         public IResourceDictionary GetSystemResources() => new ResourceDictionary();
     }
 
-    /// <summary>Application.Properties, kept synchronously in the app data folder ($BRASATO_APPDATA, default ".appdata").</summary>
+    /// <summary>Application.Properties, kept synchronously in the app data folder (Context.DataDir).</summary>
     class PropertyStore : IDeserializer
     {
         static string Folder => global::Android.App.Application.Context.DataDir.Path;

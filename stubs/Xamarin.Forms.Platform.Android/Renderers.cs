@@ -57,8 +57,6 @@ namespace Xamarin.Forms.Platform.Android
         {
         }
 
-        protected virtual TNativeView CreateNativeControl() => default;
-
         protected void SetNativeControl(TNativeView control)
         {
             Control = control;
@@ -92,8 +90,6 @@ namespace Xamarin.Forms.Platform.Android
         {
         }
 
-        protected override AWebView CreateNativeControl() => new AWebView(Context);
-
         protected virtual FormsWebViewClient GetWebViewClient() => new FormsWebViewClient(this);
 
         protected override void OnElementChanged(ElementChangedEventArgs<WebView> e)
@@ -101,7 +97,7 @@ namespace Xamarin.Forms.Platform.Android
             base.OnElementChanged(e);
             if (Control == null)
             {
-                var webView = CreateNativeControl();
+                var webView = new AWebView(Context);
                 webView.Settings.JavaScriptEnabled = true;
                 webView.Settings.DomStorageEnabled = true;
                 webView.SetWebViewClient(GetWebViewClient());

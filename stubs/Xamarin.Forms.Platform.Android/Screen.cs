@@ -71,14 +71,10 @@ namespace Xamarin.Forms.Platform.Android
         /// <summary>Follows a link in the current page's web view, as the web page would.</summary>
         public static bool Open(string url)
         {
-            var webView = Elements.OfType<WebView>().FirstOrDefault();
-            if (webView == null || !Headless.Renderers.TryGetValue(webView, out var r) || !(r is WebViewRenderer renderer))
+            var renderer = RendererOf(Elements.OfType<WebView>().FirstOrDefault());
+            if (renderer == null)
                 return false;
-            MainLoop.Post(() =>
-            {
-                renderer.Control.LoadUrl(url);
-                renderer.UpdateCanGoBackForward();
-            });
+            MainLoop.Post(() => renderer.LoadUrl(url));
             return true;
         }
 
@@ -87,8 +83,8 @@ namespace Xamarin.Forms.Platform.Android
         /// returns what the script gets, as JS shows it, or null when there is no such method.</summary>
         public static string Js(string name, string argument)
         {
-            var webView = Elements.OfType<WebView>().FirstOrDefault();
-            if (webView == null || !Headless.Renderers.TryGetValue(webView, out var r) || !(r is WebViewRenderer renderer))
+            var renderer = RendererOf(Elements.OfType<WebView>().FirstOrDefault());
+            if (renderer == null)
                 return null;
             var call = renderer.Control.JavascriptInterfaces.Values.SelectMany(o => o.GetType().GetMethods()
                 .Where(m => m.GetCustomAttribute<global::Android.Webkit.JavascriptInterfaceAttribute>() != null && (m.GetCustomAttribute<Java.Interop.ExportAttribute>()?.Name ?? m.Name) == name)
@@ -242,8 +238,8 @@ namespace Xamarin.Forms.Platform.Android
 
         static string Placeholder(InputView input) => (input as Entry)?.Placeholder ?? (input as Editor)?.Placeholder;
 
-        static string UrlOf(WebView web) => web == null ? null
-            : Headless.Renderers.TryGetValue(web, out var r) && r is WebViewRenderer renderer && renderer.Control?.Url != null ? renderer.Control.Url
-            : (web.Source as UrlWebViewSource)?.Url;
+        static WebViewRenderer RendererOf(WebView web) => web != null && Headless.Renderers.TryGetValue(web, out var r) ? r as WebViewRenderer : null;
+
+        static string UrlOf(WebView web) => RendererOf(web)?.Control?.Url ?? (web?.Source as UrlWebViewSource)?.Url;
     }
 }

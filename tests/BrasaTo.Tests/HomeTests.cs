@@ -13,37 +13,19 @@ namespace BrasaTo.Tests
     // consented and chosen 四川 and a year; the web page's part is played with `open <url>` and `js <method> [arg]`.
     public class HomeTests
     {
-        static readonly Lazy<string> chosen = new Lazy<string>(() => FirstStart("四川"));
         static string Web => Phone.ServerUrl + "/sichuan/#";
 
-        static string FirstStart(string province)
-        {
-            using var phone = new Phone();
-            Assert.True(phone.WaitFor("button #4: 同意"));
-            phone.Do("tap 同意");
-            Assert.True(phone.WaitFor("请选择毕业年份"));
-            var year = Regex.Match(phone.Output.Substring(phone.Output.IndexOf("请选择毕业年份")), @"\( \) (\d{4})").Groups[1].Value;
-            phone.Do("tap " + province);
-            phone.Do("tap " + year);
-            phone.Do("tap 确定");
-            Assert.True(phone.WaitFor("/#/home?v="));
-            return phone.DataDir;
-        }
-
         // A phone on the home screen, started on a copy of the data a first start left.
-        static Phone Home(string data = null)
+        static Phone Home(string province = "四川")
         {
-            data ??= chosen.Value;
-            var dir = Directory.CreateTempSubdirectory("brasato-").FullName;
-            foreach (var file in Directory.GetFiles(data, "*", SearchOption.AllDirectories))
-            {
-                var to = Path.Combine(dir, Path.GetRelativePath(data, file));
-                Directory.CreateDirectory(Path.GetDirectoryName(to));
-                File.Copy(file, to);
-            }
-            var phone = new Phone(dir);
+            var data = Prepared.Chosen(province);
+            var before = Phone.State.Requests.Count;
+            var phone = Prepared.Copy(data);
             Assert.True(phone.WaitFor(": 我的 (#"));
-            phone.Do("wait 0.5");
+            // The start's own requests (update check, province list, years) are answered before the user plays.
+            Assert.True(Prepared.Until(() => new[] { "GET /version", "/json/api.json", "/member/graduate/years" }
+                .All(r => Phone.State.Requests.Skip(before).Any(l => l.Contains(r)))));
+            phone.Do("wait 0");
             return phone;
         }
 
@@ -80,11 +62,12 @@ namespace BrasaTo.Tests
             Assert.Contains("web: " + Web + "/school/1", phone.Do($"open {Web}/school/1"));
             Assert.Contains("[ProvincePage] (over it)", phone.Do("open jallebex://selectprovince"));
             phone.Do("back");
+            var before = Phone.State.Requests.Count;
             Assert.Contains("[VideoDetail]", phone.Do("open https://video.example/#/?token=t&id=101"));
-            Assert.Contains("GET /api/v1/live/videos/101 200", Phone.State.Requests);
+            Assert.True(Prepared.Until(() => Phone.State.Requests.Skip(before).Contains("GET /api/v1/live/videos/101 200")));
             phone.Do("back");
             Assert.Contains("[VideoDetail]", phone.Do("open https://video.example/api/v1/live/videos/live/102"));
-            Assert.Contains("GET /api/v1/live/videos/102 200", Phone.State.Requests);
+            Assert.True(Prepared.Until(() => Phone.State.Requests.Skip(before).Contains("GET /api/v1/live/videos/102 200")));
             phone.Do("back");
             Assert.Contains("jni: com/rich/oauth/core/RichAuth.preLogin", phone.Do("open jallebex://login"));
             Assert.Contains("toast: 您还没有安装微信", phone.Do("open jallebex://bindwx"));
@@ -96,32 +79,23 @@ namespace BrasaTo.Tests
         {
             var token = SignIn("13600000401");
             using var phone = Home();
+            Assert.Matches(@"js: 20\d\d", phone.Do("js getAnonymousGraduateYear"));
             Assert.Contains("js: null", phone.Do("js getUserInfo"));
             Assert.Contains($"\"baseurl\":\"{Phone.ServerUrl}/sichuan\"", phone.Do("js getApi"));
             phone.Do("js setAccessToken " + token);
             Assert.Contains("js: " + token, phone.Do("js getAccessToken"));
-            phone.Do("wait 0.5");
-            Assert.Contains("\"loginName\":\"13600000401\"", phone.Do("js getUserInfo"));
+            Assert.Contains("\"loginName\":\"13600000401\"", Prepared.DoUntil(phone, "js getUserInfo", "\"loginName\":\"13600000401\""));
             Phone.State.Users.Single(u => u.Phone == "13600000401").Members[0].RealName = "王小明";
             phone.Do("js refreshMember");
-            phone.Do("wait 0.5");
-            Assert.Contains("王小明", phone.Do("js getUserInfo"));
+            Assert.Contains("王小明", Prepared.DoUntil(phone, "js getUserInfo", "王小明"));
             Assert.Contains("toast: 请先退出登录,再切换省份!", phone.Do("js selectProvince"));
             Assert.Contains("jni: com/tencent/zenritro/sdk/WebStorage.deleteAllData", phone.Do("js cleanwebcache"));
             Assert.Contains("js: true", phone.Do("js setTitle 标题"));
             Assert.Contains("js: false", phone.Do("js isShowTabbar"));
             Assert.Contains("js: androidx", phone.Do("js getApp"));
             Assert.Matches(@"js: \d+\.\d+\.\d+\.\d+", phone.Do("js getVersion"));
-            Assert.Matches(@"js: 20\d\d", phone.Do("js getAnonymousGraduateYear"));
             phone.Do("js noticesPersonal {\"key\":\"isArtView\",\"value\":\"show\"}");
             Assert.Contains("web: " + Web + "/art/study", phone.Do("tap 学知识"));
-        }
-
-        [Fact]
-        public void TheChosenGraduateYearIsKeptForTheNextStart()
-        {
-            using var phone = Home();
-            Assert.Matches(@"js: 20\d\d", phone.Do("js getAnonymousGraduateYear"));
         }
 
         [Fact]
@@ -160,7 +134,7 @@ namespace BrasaTo.Tests
         [Fact]
         public void FindExpertsIsShownForSichuanOnly()
         {
-            using var phone = Home(FirstStart("天津"));
+            using var phone = Home("天津");
             Assert.DoesNotContain("找专家", phone.Output);
             Assert.Contains("text #3: 我的", phone.Output);
         }

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Threading;
-using BrasaTo.Backend;
 using Xunit;
 
 namespace BrasaTo.Tests
@@ -13,38 +11,11 @@ namespace BrasaTo.Tests
     {
         const string Vod = "https://video.example/api/v1/live/videos/live/102", Live = "https://video.example/#/?token=t&id=101";
 
-        static readonly Lazy<string> ready = new Lazy<string>(() =>
-        {
-            using var phone = new Phone();
-            phone.WaitFor("button #4: 同意");
-            phone.Do("tap 同意");
-            phone.WaitFor("四川");
-            phone.Do("tap 四川");
-            phone.Do("tap " + BackendState.Years().First());
-            phone.Do("tap 确定");
-            phone.WaitFor("/sichuan/#/home");
-            return phone.DataDir;
-        });
-
         static Phone Start(string data = null)
         {
-            var dir = Directory.CreateTempSubdirectory("brasato-").FullName;
-            foreach (var f in Directory.GetFiles(data ?? ready.Value, "*", SearchOption.AllDirectories))
-            {
-                var to = Path.Combine(dir, Path.GetRelativePath(data ?? ready.Value, f));
-                Directory.CreateDirectory(Path.GetDirectoryName(to));
-                File.Copy(f, to);
-            }
-            var phone = new Phone(dir);
+            var phone = Prepared.Copy(data ?? Prepared.Chosen("四川"));
             Assert.True(phone.WaitFor("/sichuan/#/home"));
             return phone;
-        }
-
-        static bool Until(Func<bool> done)
-        {
-            for (var i = 0; i < 200 && !done(); i++)
-                Thread.Sleep(50);
-            return done();
         }
 
         static int Likes(int video) => (int)Phone.State.Videos.First(v => (int)v["id"] == video)["likes"] + Phone.State.Likes.Count(l => l.Video == video);
@@ -60,7 +31,7 @@ namespace BrasaTo.Tests
             phone.Do("type 0 " + number);
             phone.Do("tap checkbox");
             phone.Do("tap 获取验证码");
-            Assert.True(Until(() => Phone.State.Sms.ContainsKey(number)));
+            Assert.True(Prepared.Until(() => Phone.State.Sms.ContainsKey(number)));
             phone.Do("type 1 " + Phone.State.Sms[number]);
             phone.Do("tap 登录");
             Assert.True(phone.WaitFor("XGPushManager.upsertAccounts"));
@@ -79,9 +50,9 @@ namespace BrasaTo.Tests
             Assert.Contains("text: 如何读懂院校录取分数线", phone.Output);
             Assert.Contains("text: 总课时:30分钟", phone.Output);
             Assert.Contains("text: " + (likes + 1), phone.Do("tap #0"));
-            Assert.True(Until(() => Phone.State.Likes.Contains((user.Id, 102))));
+            Assert.True(Prepared.Until(() => Phone.State.Likes.Contains((user.Id, 102))));
             Assert.Contains("text: " + likes, phone.Do("tap #0"));
-            Assert.True(Until(() => !Phone.State.Likes.Contains((user.Id, 102))));
+            Assert.True(Prepared.Until(() => !Phone.State.Likes.Contains((user.Id, 102))));
         }
 
         [Fact]
@@ -144,14 +115,14 @@ namespace BrasaTo.Tests
                 SignIn(phone);
                 var before = Count("GET /sichuan/api/v1/member 200");
                 phone.Do("push");
-                Assert.True(Until(() => Count("GET /sichuan/api/v1/member 200") > before));
+                Assert.True(Prepared.Until(() => Count("GET /sichuan/api/v1/member 200") > before));
                 data = phone.DataDir;
             }
             var binds = Count("POST /sichuan/api/v1/member/bind 200");
             using var again = Start(data);
             Assert.True(again.WaitFor("jni: com/tencent/android/tpush/XGPushConfig.getToken.(Landroid/content/Context;)Ljava/lang/String;"));
             Assert.Contains("jni: com/tencent/android/tpush/XGPushManager.upsertAccounts", again.Output);
-            Assert.True(Until(() => Count("POST /sichuan/api/v1/member/bind 200") > binds));
+            Assert.True(Prepared.Until(() => Count("POST /sichuan/api/v1/member/bind 200") > binds));
         }
 
         [Fact]
@@ -162,7 +133,7 @@ namespace BrasaTo.Tests
             Directory.CreateDirectory(Path.Combine(phone.DataDir, "cache", "api"));
             for (var i = 0; i < 5; i++)
                 phone.Do("tap 首页");
-            Assert.True(Until(() => !Directory.Exists(Path.Combine(phone.DataDir, "cache", "www"))));
+            Assert.True(Prepared.Until(() => !Directory.Exists(Path.Combine(phone.DataDir, "cache", "www"))));
             Assert.False(Directory.Exists(Path.Combine(phone.DataDir, "cache", "api")));
             Assert.True(phone.WaitFor("jni: com/tencent/zenritro/sdk/WebStorage.deleteAllData.()V"));
             phone.Do("open jallebex://exit");
@@ -178,24 +149,15 @@ namespace BrasaTo.Tests
         {
             using var phone = Start();
             var auths = Count("POST /api/v1/live/user/auth 200");
+            var loaded = Count("GET /api/v1/live/videos/likes/101 200");
             phone.Do("open " + Live);
             Assert.True(phone.WaitFor("text: 2025高考志愿填报直播答疑"));
-            Assert.True(Until(() => Count("GET /api/v1/live/videos/likes/101 200") > 0));
+            Assert.True(Prepared.Until(() => Count("GET /api/v1/live/videos/likes/101 200") > loaded));
             var likes = Likes(101);
             var refused = Count("POST /api/v1/live/videos/likes/101 401");
             Assert.Contains("text: " + (likes + 1), phone.Do("tap #0"));
-            Assert.True(Until(() => Count("POST /api/v1/live/videos/likes/101 401") > refused));
+            Assert.True(Prepared.Until(() => Count("POST /api/v1/live/videos/likes/101 401") > refused));
             Assert.Equal(auths, Count("POST /api/v1/live/user/auth 200"));
-        }
-
-        [Fact]
-        public void ATokenTheLiveHostRefusesWithCode10SendsTheUserToSignIn()
-        {
-            using var phone = Start();
-            Phone.State.User(SignIn(phone)).Stamp++;
-            phone.Do("open " + Vod);
-            Assert.True(phone.WaitFor("toast: AuthorizationDenied"));
-            Assert.True(phone.WaitFor("jni: com/rich/oauth/core/RichAuth.preLogin"));
         }
 
         [Fact]

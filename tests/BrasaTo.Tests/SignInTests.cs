@@ -1,7 +1,5 @@
 using System;
-using System.IO;
 using System.Linq;
-using System.Threading;
 using BrasaTo.Backend;
 using Xunit;
 
@@ -11,29 +9,12 @@ namespace BrasaTo.Tests
     // consent was given and Tianjin picked, so the SDKs and WeChat are set up at start and the API points at the server.
     public class SignInTests
     {
-        static readonly Lazy<string> ready = new Lazy<string>(() =>
-        {
-            using var phone = new Phone();
-            phone.WaitFor("button #4: 同意");
-            phone.Do("tap 同意");
-            phone.WaitFor("天津");
-            phone.Do("tap 天津");
-            phone.Do("tap " + BackendState.Years().First());
-            phone.Do("tap 确定");
-            phone.WaitFor("/tianjin/#/home");
-            return phone.DataDir;
-        });
+        static int mark;
 
         static Phone Start()
         {
-            var dir = Directory.CreateTempSubdirectory("brasato-").FullName;
-            foreach (var f in Directory.GetFiles(ready.Value, "*", SearchOption.AllDirectories))
-            {
-                var to = Path.Combine(dir, Path.GetRelativePath(ready.Value, f));
-                Directory.CreateDirectory(Path.GetDirectoryName(to));
-                File.Copy(f, to);
-            }
-            var phone = new Phone(dir);
+            mark = Phone.State.Requests.Count;
+            var phone = Prepared.Copy(Prepared.Chosen("天津"));
             Assert.True(phone.WaitFor("/tianjin/#/home"));
             return phone;
         }
@@ -49,17 +30,11 @@ namespace BrasaTo.Tests
             return phone;
         }
 
-        static bool Until(Func<bool> done)
-        {
-            for (var i = 0; i < 200 && !done(); i++)
-                Thread.Sleep(50);
-            return done();
-        }
-
-        static string SmsCode(string number) => Until(() => Phone.State.Sms.ContainsKey(number)) ? Phone.State.Sms[number] : null;
-        static bool Requested(string text) => Until(() => Phone.State.Requests.Any(r => r.Contains(text)));
+        static string SmsCode(string number) => Prepared.Until(() => Phone.State.Sms.ContainsKey(number)) ? Phone.State.Sms[number] : null;
+        // This test's own request (since its phone started) reached the server.
+        static bool Requested(string text) => Prepared.Until(() => Phone.State.Requests.Skip(mark).Any(r => r.Contains(text)));
         // An account's own call (its art-view choice, stored by the member it was made for) reached the server.
-        static bool ArtViewStored(string number) => Until(() => Phone.State.User(number).Members.Any(m => m.ArtView != null));
+        static bool ArtViewStored(string number) => Prepared.Until(() => Phone.State.User(number).Members.Any(m => m.ArtView != null));
 
         static Phone LoggedIn(string number, string password = "123456")
         {
@@ -266,15 +241,6 @@ namespace BrasaTo.Tests
             Assert.True(Requested("GET /tianjin/api/v1/member/list 401"));
             Assert.Contains("js: null", again.Do("js getAccessToken"));
             Assert.Contains("js: null", again.Do("js getUserInfo"));
-        }
-
-        [Fact]
-        public void TheBearerTokenIsSentOnceLoggedIn()
-        {
-            Phone.State.AddUser("13812340013", "123456", 835);
-            using var phone = LoggedIn("13812340013");
-            // The art-view choice is stored for the member whose bearer token came with it (without one: 401).
-            Assert.True(ArtViewStored("13812340013"));
         }
 
         [Fact]

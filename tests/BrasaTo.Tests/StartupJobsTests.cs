@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Text.Json;
-using System.Threading;
 using BrasaTo.Backend;
 using Xunit;
 
@@ -13,13 +12,14 @@ namespace BrasaTo.Tests
     // Jobs 2 (update check), 3 (privacy consent) and 5 (province picker), then the rules they rest on.
     public class StartupJobsTests
     {
-        static readonly string Year = BackendState.Years().First();
+        static readonly string Year = Prepared.Year;
 
         static void WithServerVersion(Version version, Action test)
         {
+            var was = Phone.State.Version;
             Phone.State.Version = version;
             try { test(); }
-            finally { Phone.State.Version = new Version(1, 0, 0, 0); }
+            finally { Phone.State.Version = was; }
         }
 
         static string[] RequestsSince(int count) => Phone.State.Requests.Skip(count).ToArray();
@@ -79,11 +79,13 @@ namespace BrasaTo.Tests
         }
 
         [Fact]
-        public void TheSameVersionOnTheServerShowsNoAlert()
+        public void TheSameVersionOnTheServerShowsNoAlertAndBeforeAProvinceIsChosenTheYearsComeFromTheSichuanSite()
         {
             var count = Phone.State.Requests.Count;
             using var phone = new Phone();
-            Assert.True(SpinWait.SpinUntil(() => RequestsSince(count).Any(r => r.StartsWith("GET /version")), 20000));
+            Assert.True(phone.WaitFor("[PrivacyPage]"));
+            Assert.True(Prepared.Until(() => RequestsSince(count).Contains("GET /sichuan/api/v1/member/graduate/years 200")));
+            Assert.True(Prepared.Until(() => RequestsSince(count).Any(r => r.StartsWith("GET /version"))));
             Assert.False(phone.WaitFor("发现新版本", 2000));
         }
 
@@ -96,7 +98,7 @@ namespace BrasaTo.Tests
                     new Dictionary<string, object> { ["lastAlertTime"] = JsonSerializer.Serialize(DateTime.Now.AddHours(-47)) });
             var count = Phone.State.Requests.Count;
             using var phone = new Phone(data);
-            Assert.True(SpinWait.SpinUntil(() => RequestsSince(count).Any(r => r.StartsWith("GET /version")), 20000));
+            Assert.True(Prepared.Until(() => RequestsSince(count).Any(r => r.StartsWith("GET /version")), 20000));
             Assert.False(phone.WaitFor("发现新版本", 2000));
         });
 
@@ -113,15 +115,6 @@ namespace BrasaTo.Tests
             Assert.True(again.WaitFor("alert: 发现新版本"));
             Assert.False(again.WaitFor("WebStorage.deleteAllData", 1000));
         });
-
-        [Fact]
-        public void BeforeAProvinceIsChosenTheYearsComeFromTheSichuanSite()
-        {
-            var count = Phone.State.Requests.Count;
-            using var phone = new Phone();
-            Assert.True(phone.WaitFor("[PrivacyPage]"));
-            Assert.True(SpinWait.SpinUntil(() => RequestsSince(count).Contains("GET /sichuan/api/v1/member/graduate/years 200"), 20000));
-        }
 
         [Fact]
         public void AFailedProvinceListFallsBackToTheBuiltInOne()

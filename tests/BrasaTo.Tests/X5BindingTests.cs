@@ -34,25 +34,19 @@ namespace BrasaTo.Tests
             QbSdk.DownloadWithoutWifi = true;
             QbSdk.InitX5Environment(context, new PreInit());
             QbSdk.Reset(context);
+            WebStorage.Instance.DeleteAllData();
 
             Assert.True(JniLog.Has(QbSdkClass, "initTbsSettings.(Ljava/util/Map;)V"));
             Assert.True(JniLog.Has(QbSdkClass, "setTbsListener.(Lcom/tencent/zenritro/sdk/TbsListener;)V"));
             Assert.True(JniLog.Has(QbSdkClass, "setDownloadWithoutWifi.(Z)V"));
             Assert.True(JniLog.Has(QbSdkClass, "initX5Environment.(Landroid/content/Context;Lcom/tencent/zenritro/sdk/QbSdk$PreInitCallback;)V"));
             Assert.True(JniLog.Has(QbSdkClass, "reset.(Landroid/content/Context;)V"));
-        }
+            Assert.True(JniLog.Has("com/tencent/zenritro/sdk/WebStorage", "deleteAllData.()V"));
 
-        [Fact]
-        public void StaticFieldReadsBackAndWebStorageIsCleared()
-        {
-            JniLog.Start();
             QbSdk.IsDefaultDialog = true;
             Assert.True(QbSdk.IsDefaultDialog);
             QbSdk.IsDefaultDialog = false;
             Assert.False(QbSdk.IsDefaultDialog);
-
-            WebStorage.Instance.DeleteAllData();
-            Assert.True(JniLog.Has("com/tencent/zenritro/sdk/WebStorage", "deleteAllData.()V"));
         }
     }
 }

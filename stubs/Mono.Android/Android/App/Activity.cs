@@ -29,7 +29,7 @@ namespace Android.App
 
 		public bool IsFinishing { get; private set; }
 
-		// Context.StartActivity: makes the activity the Intent names, sets Intent, runs OnCreate(null) and, unless it finished there, OnResume.
+		// Context.StartActivity: makes the activity the Intent names, sets Intent, runs OnCreate(null) and, unless it finished or started another activity there, OnResume; an Intent naming no activity is printed.
 		internal static void Start (Intent intent)
 		{
 			StartedIntents.Add (intent);

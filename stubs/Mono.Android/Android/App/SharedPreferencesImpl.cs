@@ -1,5 +1,4 @@
-// Stand-in for Android's SharedPreferences implementation: one file per name, <app data>/shared_prefs/<name>.xml,
-// the app data folder being $BRASATO_APPDATA or ".appdata" under the current directory.
+// Stand-in for Android's SharedPreferences implementation: one file per name, <app data>/shared_prefs/<name>.xml (Context.GetSharedPreferences names it).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -14,20 +13,13 @@ namespace Android.App
         readonly string file;
         readonly Dictionary<string, object> values = new Dictionary<string, object>();
 
-        SharedPreferencesImpl(string file)
+        // Read from its file each time Context.GetSharedPreferences makes one, so a removed app data folder gives a first start in the same process too.
+        internal SharedPreferencesImpl(string file)
         {
             this.file = file;
             if (File.Exists(file))
                 foreach (var e in XElement.Load(file).Elements())
                     values[(string)e.Attribute("name")] = e.Name == "boolean" ? (bool)e.Attribute("value") : e.Value;
-        }
-
-        public static string AppDataDir => Path.GetFullPath(Environment.GetEnvironmentVariable("BRASATO_APPDATA") ?? ".appdata");
-
-        // Read from its file at each call, so a removed app data folder gives a first start in the same process too.
-        public static ISharedPreferences Get(string name)
-        {
-            return new SharedPreferencesImpl(Path.Combine(AppDataDir, "shared_prefs", name + ".xml"));
         }
 
         public bool GetBoolean(string key, bool defValue) => values.TryGetValue(key, out var v) && v is bool b ? b : defValue;

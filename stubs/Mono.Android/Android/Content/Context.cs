@@ -20,7 +20,7 @@ namespace Android.Content
 		public virtual string PackageName => PackageManager.AppPackageName;
 
 		// The app data folder: $BRASATO_APPDATA, or ".appdata" under the current directory.
-		public virtual Java.IO.File DataDir => new Java.IO.File (Android.App.SharedPreferencesImpl.AppDataDir);
+		public virtual Java.IO.File DataDir => new Java.IO.File (Path.GetFullPath (Environment.GetEnvironmentVariable ("BRASATO_APPDATA") ?? ".appdata"));
 
 		public virtual Java.IO.File FilesDir => new Java.IO.File (Directory.CreateDirectory (Path.Combine (DataDir.Path, "files")).FullName);
 
@@ -29,7 +29,7 @@ namespace Android.Content
 		// "window" gives the window manager (JavaCast<IWindowManager>); this device has no other service.
 		public virtual Java.Lang.Object GetSystemService (string name) => name == "window" ? new Java.Lang.Object () : null;
 
-		public virtual ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode) => Android.App.SharedPreferencesImpl.Get (name);
+		public virtual ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode) => new Android.App.SharedPreferencesImpl (Path.Combine (DataDir.Path, "shared_prefs", name + ".xml"));
 
 		public virtual void StartActivity (Intent intent) => Android.App.Activity.Start (intent);
 	}

@@ -18,7 +18,6 @@ namespace Android.Runtime
 
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 
-		public static IntPtr FindClass (string classname) => JavaVM.FindClass (classname);
 
 		public static IntPtr GetObjectClass (IntPtr jobject) => JavaVM.GetObjectClass (jobject);
 
@@ -36,7 +35,6 @@ namespace Android.Runtime
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => JavaVM.MemberId (kls, name, signature);
 
-		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => JavaVM.MemberId (kls, name, signature);
 
 		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => JavaVM.MemberId (kls, name, signature);
 
@@ -55,9 +53,7 @@ namespace Android.Runtime
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) { Call (jobject, jmethod); return 0; }
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Call (jobject, jmethod); return 0; }
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) { Call (jobject, jmethod); return 0; }
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Call (jobject, jmethod); return 0; }
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) { Call (jobject, jmethod); return 0; }
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Call (jobject, jmethod); return 0; }
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod);
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod);
 
@@ -67,7 +63,6 @@ namespace Android.Runtime
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => JavaVM.GetField<IntPtr> (jobject, Field (jfieldID));
 		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => JavaVM.GetField<int> (jobject, Field (jfieldID));
 		public static long GetLongField (IntPtr jobject, IntPtr jfieldID) => JavaVM.GetField<long> (jobject, Field (jfieldID));
-		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => JavaVM.GetField<bool> (jobject, Field (jfieldID));
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => JavaVM.GetField<IntPtr> (Owner (jclass, jfieldID), Field (jfieldID), true);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => JavaVM.SetField (jobject, Field (jfieldID), val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) => JavaVM.SetField (jobject, Field (jfieldID), val);

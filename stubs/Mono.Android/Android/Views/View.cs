@@ -24,12 +24,6 @@ namespace Android.Views
 
         public event EventHandler Click;
 
-        public bool PerformClick()
-        {
-            Click?.Invoke(this, EventArgs.Empty);
-            return Click != null;
-        }
-
         public void SetBackground(Drawable background)
         {
             Background = background;

@@ -17,11 +17,8 @@ namespace Android.Webkit
         {
         }
 
-        public static bool WebContentsDebuggingEnabled { get; private set; }
-
         public static void SetWebContentsDebuggingEnabled(bool enabled)
         {
-            WebContentsDebuggingEnabled = enabled;
         }
 
         public WebSettings Settings { get; } = new WebSettings();

@@ -6,10 +6,7 @@ namespace Java.Interop
 	[AttributeUsage (AttributeTargets.Method | AttributeTargets.Constructor, AllowMultiple = false)]
 	public sealed class ExportAttribute : Attribute
 	{
-		public ExportAttribute () { }
 		public ExportAttribute (string name) { Name = name; }
 		public string Name { get; }
-		public string SuperArgumentsString { get; set; }
-		public Type [] Throws { get; set; }
 	}
 }

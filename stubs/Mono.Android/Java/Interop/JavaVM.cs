@@ -39,9 +39,8 @@ namespace Java.Interop
 		{
 			lock (gate) {
 				if (!classes.TryGetValue (javaClass, out var h)) {
-					h = (IntPtr) (next += 8);
-					entries [h] = new Entry { Class = javaClass, IsClass = true };
-					classes [javaClass] = h;
+					classes [javaClass] = h = NewHandle (javaClass);
+					entries [h].IsClass = true;
 				}
 				return h;
 			}

@@ -16,13 +16,8 @@ namespace Java.Interop
 
 		public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); }
 		public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); return default; }
-		public unsafe sbyte InvokeSByteMethod (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); return default; }
-		public unsafe char InvokeCharMethod (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); return default; }
-		public unsafe short InvokeInt16Method (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); return default; }
 		public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); return default; }
 		public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); return default; }
-		public unsafe float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); return default; }
-		public unsafe double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); return default; }
 		public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => new JniObjectReference (Call (encodedMember), JniObjectReferenceType.Local);
 	}
 }

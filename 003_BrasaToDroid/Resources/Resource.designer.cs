@@ -1,11 +1,14 @@
-// Made by gen_resource.py from the files under Resources/; do not edit.
+// Made by gen_resource.py from the R.java aapt makes of the files under Resources/; do not edit.
 namespace BrasaTo.Droid
 {
     public partial class Resource
     {
+        public partial class Attr
+        {
+        }
         public partial class Dimension
         {
-            public const int nav_icon_size = 2130771968;
+            public const int nav_icon_size = 2131034112;
         }
         public partial class Drawable
         {
@@ -13,10 +16,10 @@ namespace BrasaTo.Droid
         }
         public partial class Id
         {
-            public const int mBackBtn = 2130903040;
-            public const int mWxLoginView = 2130903041;
-            public const int mQqLoginView = 2130903042;
-            public const int mCurrentLoginProvider = 2130903043;
+            public const int mBackBtn = 2131165184;
+            public const int mCurrentLoginProvider = 2131165187;
+            public const int mQqLoginView = 2131165186;
+            public const int mWxLoginView = 2131165185;
         }
         public partial class Layout
         {
@@ -24,7 +27,7 @@ namespace BrasaTo.Droid
         }
         public partial class Mipmap
         {
-            public const int icon = 2131034112;
+            public const int icon = 2130903040;
         }
         public partial class Style
         {

@@ -7,7 +7,8 @@
 // Rules: the SMS token is the AES hex of the phone as UserService makes it; a carrier (one-click) token names the SIM's
 // number in its last 11 characters (e.g. "cm13800000000"); a WeChat auth code stands for a WeChat user whose openid is
 // "wx_" + code. A missing or unknown bearer token where one is needed → HTTP 401; a token issued before the account's
-// password changed → code 32. Start: dotnet run --project stubs/Backend -- --urls http://127.0.0.1:5080 [--AppVersion 1.1.0]
+// password changed → code 32. Seeded (data.json): the provinces and one account with two members, unpaid (no VIP level,
+// balance or card); a recharge card exists only where a test adds one to Cards. Start: dotnet run --project stubs/Backend -- --urls http://127.0.0.1:5080 [--AppVersion 1.1.0]
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

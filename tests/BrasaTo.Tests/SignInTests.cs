@@ -160,6 +160,8 @@ namespace BrasaTo.Tests
         [Fact]
         public void Job12_CardLoginNeedingAPhoneOpensBindPhoneAndBindingLogsIn()
         {
+            var card = new Card { Number = "JB20250001", AuthCode = "888888", Province = 1 };
+            Phone.State.Cards.Add(card);
             using var phone = AtPhoneLogin("JB20250001");
             phone.Do("type 1 888888");
             phone.Do("tap #5");
@@ -170,7 +172,7 @@ namespace BrasaTo.Tests
             phone.Do("type 请输入验证码 " + SmsCode("13812340007"));
             phone.Do("tap 绑定");
             Assert.True(phone.WaitFor("[HomePage]"));
-            Assert.Same(Phone.State.User("13812340007"), Phone.State.Cards[0].User);
+            Assert.Same(Phone.State.User("13812340007"), card.User);
         }
 
         [Fact]

@@ -25,11 +25,19 @@ namespace BrasaTo.Tests
         static string[] RequestsSince(int count) => Phone.State.Requests.Skip(count).ToArray();
 
         [Fact]
-        public void ANewerServerVersionAsksToUpdateAndOkOpensTheMarket() => WithServerVersion(new Version(1, 1, 0, 0), () =>
+        public void ANewerServerVersionAsksToUpdateAndOkOpensTheMarketThenNotAgainWithin48Hours() => WithServerVersion(new Version(1, 1, 0, 0), () =>
         {
-            using var phone = new Phone();
-            Assert.True(phone.WaitFor("alert: 发现新版本"));
-            Assert.Contains("intent: android.intent.action.VIEW market://details?id=", phone.Do("answer 确定"));
+            string data;
+            using (var phone = new Phone())
+            {
+                Assert.True(phone.WaitFor("alert: 发现新版本"));
+                Assert.Contains("intent: android.intent.action.VIEW market://details?id=", phone.Do("answer 确定"));
+                data = phone.DataDir;
+            }
+            var count = Phone.State.Requests.Count;
+            using var again = new Phone(data);
+            Assert.True(Prepared.Until(() => RequestsSince(count).Any(r => r.StartsWith("GET /version")), 20000));
+            Assert.False(again.WaitFor("发现新版本", 2000));
         });
 
         [Fact]
@@ -90,16 +98,14 @@ namespace BrasaTo.Tests
         }
 
         [Fact]
-        public void NoAlertWithin48HoursOfTheLastOne() => WithServerVersion(new Version(1, 1, 0, 0), () =>
+        public void AnAlertOlderThan48HoursAlertsAgain() => WithServerVersion(new Version(1, 1, 0, 0), () =>
         {
             var data = Directory.CreateTempSubdirectory("brasato-").FullName;
             using (var file = File.Create(Path.Combine(data, "PropertyStore.forms")))
                 new DataContractSerializer(typeof(Dictionary<string, object>)).WriteObject(file,
-                    new Dictionary<string, object> { ["lastAlertTime"] = JsonSerializer.Serialize(DateTime.Now.AddHours(-47)) });
-            var count = Phone.State.Requests.Count;
+                    new Dictionary<string, object> { ["lastAlertTime"] = JsonSerializer.Serialize(DateTime.Now.AddHours(-49)) });
             using var phone = new Phone(data);
-            Assert.True(Prepared.Until(() => RequestsSince(count).Any(r => r.StartsWith("GET /version")), 20000));
-            Assert.False(phone.WaitFor("发现新版本", 2000));
+            Assert.True(phone.WaitFor("alert: 发现新版本"));
         });
 
         [Fact]
@@ -111,9 +117,10 @@ namespace BrasaTo.Tests
                 Assert.True(phone.WaitFor("jni: com/tencent/zenritro/sdk/WebStorage.deleteAllData"));
                 data = phone.DataDir;
             }
+            var count = Phone.State.Requests.Count;
             using var again = new Phone(data);
-            Assert.True(again.WaitFor("alert: 发现新版本"));
-            Assert.False(again.WaitFor("WebStorage.deleteAllData", 1000));
+            Assert.True(Prepared.Until(() => RequestsSince(count).Any(r => r.StartsWith("GET /version")), 20000));
+            Assert.False(again.WaitFor("WebStorage.deleteAllData", 2000));
         });
 
         [Fact]

@@ -57,9 +57,10 @@ namespace BrasaTo
                 // A failed lookup yields version 0.0, so no update prompt appears.
                 if (this.GetType().Assembly.GetName().Version < version)
                 {
-                    // Skips the prompt while fewer than 48 hours have passed since LastAlertTime;
-                    // this method never updates that time.
+                    // Skips the prompt while fewer than 48 hours have passed since LastAlertTime,
+                    // which is set each time the prompt is shown.
                     if ((DateTime.Now - AppSettings.Instance.LastAlertTime).TotalHours < 48) { return; }
+                    AppSettings.Instance.LastAlertTime = DateTime.Now;
                     if (await Shell.Current.DisplayAlert("发现新版本", "当前新的版本出现是否更新?", "确定", "取消"))
                     {
                         DependencyService.Get<IApplicationSystemService>().InstallNewVersionApp();

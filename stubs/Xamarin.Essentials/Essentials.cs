@@ -59,8 +59,6 @@ namespace Xamarin.Essentials
 
     public static class Clipboard
     {
-        static string text;
-        public static Task SetTextAsync(string value) { text = value; return Task.CompletedTask; }
-        public static Task<string> GetTextAsync() => Task.FromResult(text);
+        public static Task SetTextAsync(string value) => Task.CompletedTask;
     }
 }

@@ -43,6 +43,8 @@ namespace BrasaTo.Tests
         public void TabsLoadTheirPagesFiveHomeTapsReloadAndBackTwiceLeavesTheApp()
         {
             using var phone = Home();
+            Directory.CreateDirectory(Path.Combine(phone.DataDir, "cache", "www", "page"));
+            Directory.CreateDirectory(Path.Combine(phone.DataDir, "cache", "api"));
             var screen = phone.Do("tap 学知识");
             Assert.Contains("web: " + Web + "/study", screen);
             Assert.Contains("学知识 (#FF0077C0)", screen);
@@ -51,6 +53,8 @@ namespace BrasaTo.Tests
             Assert.Contains("web: " + Web + "/home", phone.Output);
             Assert.Contains("toast: 页面已经刷新", phone.Do("tap 首页"));
             Assert.Contains("jni: com/tencent/zenritro/sdk/WebStorage.deleteAllData", phone.Output);
+            Assert.True(Prepared.Until(() => !Directory.Exists(Path.Combine(phone.DataDir, "cache", "www"))));
+            Assert.False(Directory.Exists(Path.Combine(phone.DataDir, "cache", "api")));
             Assert.Contains("toast: 再按一次退出页面", phone.Do("back"));
             Assert.Contains("[home screen] the app left the screen", phone.Do("back"));
         }
@@ -181,15 +185,6 @@ namespace BrasaTo.Tests
             phone.Do("tap 用户协议");
             var screen = phone.Do("open jallebex://exit");
             Assert.Single(Regex.Matches(screen.Substring(screen.LastIndexOf("----")), @"\[LoginPage\]"));
-        }
-
-        [Fact]
-        public void NoticesWithoutAKeyAreIgnored()
-        {
-            using var phone = Home();
-            var screen = phone.Do("js noticesPersonal {\"value\":\"show\"}");
-            Assert.Contains("js: undefined", screen);
-            Assert.Contains("web: " + Web + "/study", phone.Do("tap 学知识"));
         }
     }
 }

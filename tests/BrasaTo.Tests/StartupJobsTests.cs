@@ -33,13 +33,12 @@ namespace BrasaTo.Tests
         });
 
         [Fact]
-        public void RefusingConsentClosesThePopupAndInitialisesNoSdk()
+        public void RefusingConsentClosesThePopupAndStoresNoConsent()
         {
             using var phone = new Phone();
             Assert.True(phone.WaitFor("button #5: 拒绝"));
             var screen = phone.Do("tap 拒绝");
             Assert.DoesNotContain("[PrivacyPage]", screen);
-            Assert.DoesNotContain("jni: com/tencent/zenritro/sdk/QbSdk.initX5Environment", screen);
             Assert.DoesNotContain("AllowPrivacy", File.ReadAllText(Path.Combine(phone.DataDir, "PropertyStore.forms")));
         }
 

@@ -61,7 +61,7 @@ namespace BrasaTo.Droid.Renders
             if (json == null || json.ToString() == "undefined") return;
 
             JsonNode node = System.Text.Json.JsonSerializer.Deserialize<JsonNode>(json);
-            if (node != null && node["key"]?.GetValue<string>() == "isArtView")
+            if (node != null && node["key"].GetValue<string>() == "isArtView")
             {
                 var artView = node["value"].GetValue<string>();
                 switch (artView)

@@ -2,7 +2,6 @@ using IxdeVan.Models.Enums;
 using BrasaTo.Models.DTO;
 using System;
 using System.Collections.Generic;
-using System.Threading.Tasks;
 
 namespace BrasaTo.Services
 {
@@ -31,11 +30,5 @@ namespace BrasaTo.Services
         List<string> Years { get; set; }
         string MemberJson { get; set; }
         List<CmsAdvListDTO> AdList { get; set; }
-        Task AddOrUpdateValue(string key, bool value);
-        Task AddOrUpdateValue(string key, string value);
-        Task AddOrUpdateValue(string key, object value);
-        bool GetValueOrDefault(string key, bool defaultValue);
-        string GetValueOrDefault(string key, string defaultValue);
-        T GetValueOrDefault<T>(string key, T defaultValue);
     }
 }

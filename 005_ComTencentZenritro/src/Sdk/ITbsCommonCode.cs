@@ -71,6 +71,11 @@ namespace Com.Tencent.Zenritro.Sdk {
 
 	}
 
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.tencent.zenritro.sdk']/interface[@name='TbsCommonCode']"
+	[Register ("com/tencent/zenritro/sdk/TbsCommonCode", "", "Com.Tencent.Zenritro.Sdk.ITbsCommonCodeInvoker")]
+	public partial interface ITbsCommonCode : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
+	}
+
 	/// <java-name>com/tencent/zenritro/sdk/TbsCommonCode</java-name>
 	[global::Android.Runtime.Register ("com/tencent/zenritro/sdk/TbsCommonCode", DoNotGenerateAcw=true)]
 	internal class ITbsCommonCodeInvoker : global::Java.Lang.Object, global::Com.Tencent.Zenritro.Sdk.ITbsCommonCode {

@@ -675,4 +675,39 @@ public partial class WebView : global::Android.Widget.FrameLayout, global::Andro
 		return cb_loadUrl_Ljava_lang_String_;
 	}
 #pragma warning restore 0169
+
+	static void n_LoadUrl_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Zenritro.Sdk.WebView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+		__this.LoadUrl (p0);
+	}
+
+	[Register ("loadUrl", "(Ljava/lang/String;)V", "GetLoadUrl_Ljava_lang_String_Handler")]
+	public virtual unsafe void LoadUrl (string p0)
+	{
+		const string __id = "loadUrl.(Ljava/lang/String;)V";
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (native_p0);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
+
+	[Register ("onLongClick", "(Landroid/view/View;)Z", "GetOnLongClick_Landroid_view_View_Handler")]
+	public virtual unsafe bool OnLongClick (global::Android.Views.View p0)
+	{
+		const string __id = "onLongClick.(Landroid/view/View;)Z";
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+			return __rm;
+		} finally {
+			global::System.GC.KeepAlive (p0);
+		}
+	}
 }

@@ -747,5 +747,59 @@ namespace Com.Tencent.Zenritro.Sdk
 		{
 			return new global::Com.Tencent.Zenritro.Sdk.WebView.IPictureListenerImplementor (this);
 		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.tencent.zenritro.sdk']/interface[@name='WebView.PictureListener']"
+		[Register ("com/tencent/zenritro/sdk/WebView$PictureListener", "", "Com.Tencent.Zenritro.Sdk.WebView/IPictureListenerInvoker")]
+		public partial interface IPictureListener : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
+			[Register ("onNewPicture", "(Lcom/tencent/zenritro/sdk/WebView;Landroid/graphics/Picture;)V", "GetOnNewPicture_Lcom_tencent_zenritro_sdk_WebView_Landroid_graphics_Picture_Handler:Com.Tencent.Zenritro.Sdk.WebView/IPictureListenerInvoker, TBS.Droid")]
+			void OnNewPicture (global::Com.Tencent.Zenritro.Sdk.WebView p0, global::Android.Graphics.Picture p1);
+		}
+
+		public partial class PictureEventArgs : global::System.EventArgs {
+			global::Com.Tencent.Zenritro.Sdk.WebView p0;
+			global::Android.Graphics.Picture p1;
+
+			public PictureEventArgs (global::Com.Tencent.Zenritro.Sdk.WebView p0, global::Android.Graphics.Picture p1)
+			{
+				this.p0 = p0;
+				this.p1 = p1;
+			}
+
+			public global::Com.Tencent.Zenritro.Sdk.WebView P0 {
+				get { return p0; }
+			}
+
+			public global::Android.Graphics.Picture P1 {
+				get { return p1; }
+			}
+		}
+
+		[global::Android.Runtime.Register ("mono/com/tencent/zenritro/sdk/WebView_PictureListenerImplementor")]
+		internal sealed partial class IPictureListenerImplementor : global::Java.Lang.Object, IPictureListener {
+			object sender;
+
+			public EventHandler<PictureEventArgs> Handler;
+
+			public IPictureListenerImplementor (object sender)
+				: base (
+					global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/tencent/zenritro/sdk/WebView_PictureListenerImplementor", "()V"),
+					JniHandleOwnership.TransferLocalRef)
+			{
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				this.sender = sender;
+			}
+
+			public void OnNewPicture (global::Com.Tencent.Zenritro.Sdk.WebView p0, global::Android.Graphics.Picture p1)
+			{
+				EventHandler<PictureEventArgs> __h = Handler;
+				if (__h != null)
+					__h (sender, new PictureEventArgs (p0, p1));
+			}
+
+			internal static bool __IsEmpty (IPictureListenerImplementor value)
+			{
+				return value.Handler == null;
+			}
+		}
 	}
 }

@@ -5,10 +5,10 @@ using System.Text;
 namespace Com.Sylaro.Sso.Sdk.View
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']"
-    public partial class AuthThemeConfig : global::Java.Lang.Object
+    public unsafe partial class AuthThemeConfig : global::Java.Lang.Object
     {
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getLayoutResID' and count(parameter)=0]"
-        public virtual unsafe int LayoutResID
+        public virtual int LayoutResID
         {
             // The connector string names the handler the runtime uses when a .NET subclass
             // overrides LayoutResID.
@@ -54,7 +54,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getLogBtnBackgroundPath' and count(parameter)=0]"
-        public virtual unsafe string LogBtnBackgroundPath
+        public virtual string LogBtnBackgroundPath
         {
             // Binds the getter to the Java method name and JNI signature, and names the static
             // handler the runtime looks up when a .NET subclass overrides this property. If the
@@ -96,7 +96,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getLogBtnHeight' and count(parameter)=0]"
-        public virtual unsafe int LogBtnHeight
+        public virtual int LogBtnHeight
         {
             [Register("getLogBtnHeight", "()I", "GetGetLogBtnHeightHandler")]
             get {
@@ -122,7 +122,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getLogBtnMarginLeft' and count(parameter)=0]"
-        public virtual unsafe int LogBtnMarginLeft
+        public virtual int LogBtnMarginLeft
         {
             [Register("getLogBtnMarginLeft", "()I", "GetGetLogBtnMarginLeftHandler")]
             get {
@@ -148,7 +148,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getLogBtnMarginRight' and count(parameter)=0]"
-        public virtual unsafe int LogBtnMarginRight
+        public virtual int LogBtnMarginRight
         {
             [Register("getLogBtnMarginRight", "()I", "GetGetLogBtnMarginRightHandler")]
             get {
@@ -174,7 +174,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getLogBtnOffsetY' and count(parameter)=0]"
-        public virtual unsafe int LogBtnOffsetY
+        public virtual int LogBtnOffsetY
         {
             [Register("getLogBtnOffsetY", "()I", "GetGetLogBtnOffsetYHandler")]
             get {
@@ -201,7 +201,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getLogBtnOffsetY_B' and count(parameter)=0]"
-        public virtual unsafe int LogBtnOffsetY_B
+        public virtual int LogBtnOffsetY_B
         {
             [Register("getLogBtnOffsetY_B", "()I", "GetGetLogBtnOffsetY_BHandler")]
             get {
@@ -229,7 +229,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getLogBtnText' and count(parameter)=0]"
-        public virtual unsafe string LogBtnText
+        public virtual string LogBtnText
         {
             [Register("getLogBtnText", "()Ljava/lang/String;", "GetGetLogBtnTextHandler")]
             get {
@@ -260,7 +260,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getLogBtnTextColor' and count(parameter)=0]"
-        public virtual unsafe int LogBtnTextColor
+        public virtual int LogBtnTextColor
         {
             // Colours cross the bridge as plain ints. If the value is a packed ARGB colour, an
             // opaque one such as 0xFF000000 arrives as the negative int -16777216, so range checks
@@ -289,7 +289,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getLogBtnTextSize' and count(parameter)=0]"
-        public virtual unsafe int LogBtnTextSize
+        public virtual int LogBtnTextSize
         {
             [Register("getLogBtnTextSize", "()I", "GetGetLogBtnTextSizeHandler")]
             get {
@@ -315,7 +315,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getLogBtnWidth' and count(parameter)=0]"
-        public virtual unsafe int LogBtnWidth
+        public virtual int LogBtnWidth
         {
             [Register("getLogBtnWidth", "()I", "GetGetLogBtnWidthHandler")]
             get {
@@ -382,7 +382,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getNavColor' and count(parameter)=0]"
-        public virtual unsafe int NavColor
+        public virtual int NavColor
         {
             [Register("getNavColor", "()I", "GetGetNavColorHandler")]
             get {
@@ -408,7 +408,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getNavReturnImgHeight' and count(parameter)=0]"
-        public virtual unsafe int NavReturnImgHeight
+        public virtual int NavReturnImgHeight
         {
             [Register("getNavReturnImgHeight", "()I", "GetGetNavReturnImgHeightHandler")]
             get {
@@ -434,7 +434,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getNavReturnImgPath' and count(parameter)=0]"
-        public virtual unsafe string NavReturnImgPath
+        public virtual string NavReturnImgPath
         {
             [Register("getNavReturnImgPath", "()Ljava/lang/String;", "GetGetNavReturnImgPathHandler")]
             get {
@@ -496,7 +496,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getNavReturnImgWidth' and count(parameter)=0]"
-        public virtual unsafe int NavReturnImgWidth
+        public virtual int NavReturnImgWidth
         {
             [Register("getNavReturnImgWidth", "()I", "GetGetNavReturnImgWidthHandler")]
             get {
@@ -522,7 +522,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getNavTextColor' and count(parameter)=0]"
-        public virtual unsafe int NavTextColor
+        public virtual int NavTextColor
         {
             [Register("getNavTextColor", "()I", "GetGetNavTextColorHandler")]
             get {
@@ -548,7 +548,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getNavTextSize' and count(parameter)=0]"
-        public virtual unsafe int NavTextSize
+        public virtual int NavTextSize
         {
             [Register("getNavTextSize", "()I", "GetGetNavTextSizeHandler")]
             get {
@@ -574,7 +574,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getNumFieldOffsetY' and count(parameter)=0]"
-        public virtual unsafe int NumFieldOffsetY
+        public virtual int NumFieldOffsetY
         {
             [Register("getNumFieldOffsetY", "()I", "GetGetNumFieldOffsetYHandler")]
             get {
@@ -601,7 +601,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getNumFieldOffsetY_B' and count(parameter)=0]"
-        public virtual unsafe int NumFieldOffsetY_B
+        public virtual int NumFieldOffsetY_B
         {
             [Register("getNumFieldOffsetY_B", "()I", "GetGetNumFieldOffsetY_BHandler")]
             get {
@@ -627,7 +627,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getNumberColor' and count(parameter)=0]"
-        public virtual unsafe int NumberColor
+        public virtual int NumberColor
         {
             [Register("getNumberColor", "()I", "GetGetNumberColorHandler")]
             get {
@@ -653,7 +653,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getNumberOffsetX' and count(parameter)=0]"
-        public virtual unsafe int NumberOffsetX
+        public virtual int NumberOffsetX
         {
             [Register("getNumberOffsetX", "()I", "GetGetNumberOffsetXHandler")]
             get {
@@ -679,7 +679,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getNumberSize' and count(parameter)=0]"
-        public virtual unsafe int NumberSize
+        public virtual int NumberSize
         {
             [Register("getNumberSize", "()I", "GetGetNumberSizeHandler")]
             get {
@@ -706,7 +706,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getPrivacy' and count(parameter)=0]"
-        public virtual unsafe string Privacy
+        public virtual string Privacy
         {
             [Register("getPrivacy", "()Ljava/lang/String;", "GetGetPrivacyHandler")]
             get {
@@ -734,7 +734,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getPrivacyAnimation' and count(parameter)=0]"
-        public virtual unsafe string PrivacyAnimation
+        public virtual string PrivacyAnimation
         {
             [Register("getPrivacyAnimation", "()Ljava/lang/String;", "GetGetPrivacyAnimationHandler")]
             get {
@@ -762,7 +762,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getPrivacyMarginLeft' and count(parameter)=0]"
-        public virtual unsafe int PrivacyMarginLeft
+        public virtual int PrivacyMarginLeft
         {
             [Register("getPrivacyMarginLeft", "()I", "GetGetPrivacyMarginLeftHandler")]
             get {
@@ -788,7 +788,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getPrivacyMarginRight' and count(parameter)=0]"
-        public virtual unsafe int PrivacyMarginRight
+        public virtual int PrivacyMarginRight
         {
             [Register("getPrivacyMarginRight", "()I", "GetGetPrivacyMarginRightHandler")]
             get {
@@ -814,7 +814,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getPrivacyOffsetY' and count(parameter)=0]"
-        public virtual unsafe int PrivacyOffsetY
+        public virtual int PrivacyOffsetY
         {
             [Register("getPrivacyOffsetY", "()I", "GetGetPrivacyOffsetYHandler")]
             get {
@@ -841,7 +841,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getPrivacyOffsetY_B' and count(parameter)=0]"
-        public virtual unsafe int PrivacyOffsetY_B
+        public virtual int PrivacyOffsetY_B
         {
             [Register("getPrivacyOffsetY_B", "()I", "GetGetPrivacyOffsetY_BHandler")]
             get {
@@ -867,7 +867,7 @@ namespace Com.Sylaro.Sso.Sdk.View
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/method[@name='getPrivacyTextSize' and count(parameter)=0]"
-        public virtual unsafe int PrivacyTextSize
+        public virtual int PrivacyTextSize
         {
             [Register("getPrivacyTextSize", "()I", "GetGetPrivacyTextSizeHandler")]
             get {

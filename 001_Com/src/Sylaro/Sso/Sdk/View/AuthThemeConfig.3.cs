@@ -8,7 +8,6 @@ using Android.Widget;
 
 namespace Com.Sylaro.Sso.Sdk.View
 {
-    [global::Android.Runtime.Register("com/sylaro/sso/sdk/view/AuthThemeConfig", DoNotGenerateAcw=true)]
     public partial class AuthThemeConfig : Java.Lang.Object
     {
 
@@ -18,26 +17,6 @@ namespace Com.Sylaro.Sso.Sdk.View
         /// renamed name surfaces only at run time, when a lookup fails.
         /// </summary>
         static readonly Java.Interop.JniPeerMembers _members = new Android.Runtime.XAPeerMembers("com/sylaro/sso/sdk/view/AuthThemeConfig", typeof(Com.Sylaro.Sso.Sdk.View.AuthThemeConfig));
-
-        internal static IntPtr class_ref {
-            get { return _members.JniPeerType.PeerReference.Handle; }
-        }
-
-        public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-            get { return _members; }
-        }
-
-        protected override IntPtr ThresholdClass {
-            get { return _members.JniPeerType.PeerReference.Handle; }
-        }
-
-        protected override global::System.Type ThresholdType {
-            get { return _members.ManagedPeerType; }
-        }
-
-        protected AuthThemeConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-        {
-        }
 
         static Delegate? cb_getBackPressedListener;
         static Delegate? cb_getCheckBoxListener;

@@ -6,7 +6,6 @@ namespace Com.Sylaro.Sso.Sdk.View {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.sylaro.sso.sdk.view']/class[@name='AuthThemeConfig']/class[@name='Builder']"
 	public partial class AuthThemeConfig {
 		public partial class Builder : global::Java.Lang.Object {
-			static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/sylaro/sso/sdk/view/AuthThemeConfig$Builder", typeof (Builder));
 			static Delegate? cb_build;
 			static Delegate? cb_setAppLanguageType_I;
 			static Delegate? cb_setAuthContentView_Landroid_view_View_;

@@ -1,4 +1,3 @@
-using System;
 using Android.Runtime;
 using Java.Interop;
 
@@ -10,93 +9,9 @@ namespace Com.Tencent.MM.Opensdk.Modelbiz
     [global::Android.Runtime.Register("com/tencent/mm/opensdk/modelbiz/WXLaunchMiniProgram", DoNotGenerateAcw = true)]
     public class WXLaunchMiniProgram : global::Java.Lang.Object
     {
-        internal new static nint class_ref
-        {
-            get
-            {
-                return _members.JniPeerType.PeerReference.Handle;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public override global::Java.Interop.JniPeerMembers JniPeerMembers
-        {
-            get
-            {
-                return _members;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        protected override nint ThresholdClass
-        {
-            get
-            {
-                return _members.JniPeerType.PeerReference.Handle;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        protected override global::System.Type ThresholdType
-        {
-            get
-            {
-                return _members.ManagedPeerType;
-            }
-        }
-
-        protected WXLaunchMiniProgram(nint javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        [Android.Runtime.RegisterAttribute(".ctor", "()V", "")]
-        public unsafe WXLaunchMiniProgram() : base(
-                 global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-        {
-            if (((global::Java.Lang.Object)this).Handle != global::System.IntPtr.Zero)
-                return;
-
-            global::Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("()V", ((object)this).GetType(), null);
-            SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
-            _members.InstanceMethods.FinishCreateInstance("()V", this, null);
-        }
-
-        static readonly JniPeerMembers _members = new XAPeerMembers("com/tencent/mm/opensdk/modelbiz/WXLaunchMiniProgram", typeof(global::Com.Tencent.MM.Opensdk.Modelbiz.WXLaunchMiniProgram));
-
         [Register("com/tencent/mm/opensdk/modelbiz/WXLaunchMiniProgram$Req", DoNotGenerateAcw = true)]
         public class Req : global::Com.Tencent.MM.Opensdk.Modelbase.BaseReq
         {
-            static Delegate cb_getType;
-
-            static Delegate GetGetTypeHandler()
-            {
-                if (cb_getType == null)
-                    cb_getType = JNINativeWrapper.CreateDelegate((_JniMarshal_PP_I)n_GetType);
-                return cb_getType;
-            }
-
-            static int n_GetType(nint jnienv, IntPtr native__this)
-            {
-                return global::Java.Lang.Object.GetObject<global::Com.Tencent.MM.Opensdk.Modelbiz.WXLaunchMiniProgram.Req>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Type;
-            }
-
-            static Delegate cb_checkArgs;
-
-            static Delegate GetCheckArgsHandler()
-            {
-                if (cb_checkArgs == null)
-                    cb_checkArgs = JNINativeWrapper.CreateDelegate((_JniMarshal_PP_Z)n_CheckArgs);
-                return cb_checkArgs;
-            }
-
-            static bool n_CheckArgs(nint jnienv, IntPtr native__this)
-            {
-                return global::Java.Lang.Object.GetObject<global::Com.Tencent.MM.Opensdk.Modelbiz.WXLaunchMiniProgram.Req>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.CheckArgs();
-            }
-
             public override unsafe int Type
             {
                 [Register("getType", "()I", "GetGetTypeHandler")]
@@ -174,48 +89,6 @@ namespace Com.Tencent.MM.Opensdk.Modelbiz
             /// </summary>
             [Register("MINIPROGRAM_TYPE_RELEASE")]
             public const int MiniprogramTypeRelease = 0;
-
-            internal new static nint class_ref
-            {
-                get
-                {
-                    return _members.JniPeerType.PeerReference.Handle;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public override global::Java.Interop.JniPeerMembers JniPeerMembers
-            {
-                get
-                {
-                    return _members;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            protected override nint ThresholdClass
-            {
-                get
-                {
-                    return _members.JniPeerType.PeerReference.Handle;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            protected override global::System.Type ThresholdType
-            {
-                get
-                {
-                    return _members.ManagedPeerType;
-                }
-            }
-
-            protected Req(nint javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-            {
-            }
 
             [Android.Runtime.RegisterAttribute(".ctor", "()V", "")]
             public unsafe Req() : base(

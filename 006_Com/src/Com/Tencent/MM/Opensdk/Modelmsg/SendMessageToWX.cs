@@ -1,4 +1,3 @@
-using System;
 using Android.Runtime;
 using Java.Interop;
 
@@ -10,93 +9,9 @@ namespace Com.Tencent.MM.Opensdk.Modelmsg
     [global::Android.Runtime.Register("com/tencent/mm/opensdk/modelmsg/SendMessageToWX", DoNotGenerateAcw = true)]
     public class SendMessageToWX : global::Java.Lang.Object
     {
-        internal new static nint class_ref
-        {
-            get
-            {
-                return _members.JniPeerType.PeerReference.Handle;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public override global::Java.Interop.JniPeerMembers JniPeerMembers
-        {
-            get
-            {
-                return _members;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        protected override nint ThresholdClass
-        {
-            get
-            {
-                return _members.JniPeerType.PeerReference.Handle;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        protected override global::System.Type ThresholdType
-        {
-            get
-            {
-                return _members.ManagedPeerType;
-            }
-        }
-
-        protected SendMessageToWX(nint javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        [Android.Runtime.RegisterAttribute(".ctor", "()V", "")]
-        public unsafe SendMessageToWX() : base(
-                 global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-        {
-            if (((global::Java.Lang.Object)this).Handle != global::System.IntPtr.Zero)
-                return;
-
-            global::Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("()V", ((object)this).GetType(), null);
-            SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
-            _members.InstanceMethods.FinishCreateInstance("()V", this, null);
-        }
-
-        static readonly JniPeerMembers _members = new XAPeerMembers("com/tencent/mm/opensdk/modelmsg/SendMessageToWX", typeof(global::Com.Tencent.MM.Opensdk.Modelmsg.SendMessageToWX));
-
         [Register("com/tencent/mm/opensdk/modelmsg/SendMessageToWX$Req", DoNotGenerateAcw = true)]
         public class Req : global::Com.Tencent.MM.Opensdk.Modelbase.BaseReq
         {
-            static Delegate cb_getType;
-
-            static Delegate GetGetTypeHandler()
-            {
-                if (cb_getType == null)
-                    cb_getType = JNINativeWrapper.CreateDelegate((_JniMarshal_PP_I)n_GetType);
-                return cb_getType;
-            }
-
-            static int n_GetType(nint jnienv, IntPtr native__this)
-            {
-                return global::Java.Lang.Object.GetObject<global::Com.Tencent.MM.Opensdk.Modelmsg.SendMessageToWX.Req>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Type;
-            }
-
-            static Delegate cb_checkArgs;
-
-            static Delegate GetCheckArgsHandler()
-            {
-                if (cb_checkArgs == null)
-                    cb_checkArgs = JNINativeWrapper.CreateDelegate((_JniMarshal_PP_Z)n_CheckArgs);
-                return cb_checkArgs;
-            }
-
-            static bool n_CheckArgs(nint jnienv, IntPtr native__this)
-            {
-                return global::Java.Lang.Object.GetObject<global::Com.Tencent.MM.Opensdk.Modelmsg.SendMessageToWX.Req>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.CheckArgs();
-            }
-
             public override unsafe int Type
             {
                 [Register("getType", "()I", "GetGetTypeHandler")]
@@ -145,48 +60,6 @@ namespace Com.Tencent.MM.Opensdk.Modelmsg
                 {
                     _members.InstanceFields.SetValue("scene.I", this, value);
                 }
-            }
-
-            internal new static nint class_ref
-            {
-                get
-                {
-                    return _members.JniPeerType.PeerReference.Handle;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public override global::Java.Interop.JniPeerMembers JniPeerMembers
-            {
-                get
-                {
-                    return _members;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            protected override nint ThresholdClass
-            {
-                get
-                {
-                    return _members.JniPeerType.PeerReference.Handle;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            protected override global::System.Type ThresholdType
-            {
-                get
-                {
-                    return _members.ManagedPeerType;
-                }
-            }
-
-            protected Req(nint javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-            {
             }
 
             [Android.Runtime.RegisterAttribute(".ctor", "()V", "")]

@@ -20,48 +20,6 @@ namespace Com.Tencent.MM.Opensdk.Modelmsg
         {
         }
 
-        internal new static nint class_ref
-        {
-            get
-            {
-                return _members.JniPeerType.PeerReference.Handle;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public override global::Java.Interop.JniPeerMembers JniPeerMembers
-        {
-            get
-            {
-                return _members;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        protected override nint ThresholdClass
-        {
-            get
-            {
-                return _members.JniPeerType.PeerReference.Handle;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        protected override global::System.Type ThresholdType
-        {
-            get
-            {
-                return _members.ManagedPeerType;
-            }
-        }
-
-        protected WXMediaMessage(nint javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         [Android.Runtime.RegisterAttribute(".ctor", "(Lcom/tencent/mm/opensdk/modelmsg/WXMediaMessage$IMediaObject;)V", "")]
         public unsafe WXMediaMessage(global::Com.Tencent.MM.Opensdk.Modelmsg.WXMediaMessage.IMediaObject? p0) : base(
                  global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)

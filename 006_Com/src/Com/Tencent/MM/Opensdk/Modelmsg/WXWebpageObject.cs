@@ -1,4 +1,3 @@
-using System;
 using Android.Runtime;
 using Java.Interop;
 
@@ -10,48 +9,6 @@ namespace Com.Tencent.MM.Opensdk.Modelmsg
     [global::Android.Runtime.Register("com/tencent/mm/opensdk/modelmsg/WXWebpageObject", DoNotGenerateAcw = true)]
     public class WXWebpageObject : global::Java.Lang.Object, global::Com.Tencent.MM.Opensdk.Modelmsg.WXMediaMessage.IMediaObject
     {
-        internal new static nint class_ref
-        {
-            get
-            {
-                return _members.JniPeerType.PeerReference.Handle;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public override global::Java.Interop.JniPeerMembers JniPeerMembers
-        {
-            get
-            {
-                return _members;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        protected override nint ThresholdClass
-        {
-            get
-            {
-                return _members.JniPeerType.PeerReference.Handle;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        protected override global::System.Type ThresholdType
-        {
-            get
-            {
-                return _members.ManagedPeerType;
-            }
-        }
-
-        protected WXWebpageObject(nint javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         [Android.Runtime.RegisterAttribute(".ctor", "()V", "")]
         public unsafe WXWebpageObject() : base(
                  global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)

@@ -2,8 +2,6 @@ using Android.Runtime;
 using Java.Interop;
 
 using System;
-using System.ComponentModel;
-using System.Diagnostics;
 
 namespace Com.Tencent.MM.Opensdk.Openapi
 {
@@ -41,37 +39,9 @@ namespace Com.Tencent.MM.Opensdk.Openapi
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("com/tencent/mm/opensdk/openapi/IWXAPI", typeof(IWXAPIInvoker));
 
-        IntPtr class_ref;
-
         static IntPtr java_class_ref
         {
             get { return _members.JniPeerType.PeerReference.Handle; }
-        }
-
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public override JniPeerMembers JniPeerMembers
-        {
-            get { return _members; }
-        }
-
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override IntPtr ThresholdClass
-        {
-            get { return class_ref; }
-        }
-
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override Type ThresholdType
-        {
-            get { return _members.ManagedPeerType; }
-        }
-
-        public static IWXAPI GetObject(IntPtr handle, JniHandleOwnership transfer)
-        {
-            return GetObject<IWXAPI>(handle, transfer);
         }
 
         static IntPtr Validate(IntPtr handle)
@@ -81,54 +51,13 @@ namespace Com.Tencent.MM.Opensdk.Openapi
             return handle;
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (class_ref != IntPtr.Zero)
-                JNIEnv.DeleteGlobalRef(class_ref);
-            class_ref = IntPtr.Zero;
-            base.Dispose(disposing);
-        }
-
         public IWXAPIInvoker(IntPtr handle, JniHandleOwnership transfer) : base(Validate(handle), transfer)
         {
-            IntPtr localRef = JNIEnv.GetObjectClass(Handle);
-            class_ref = JNIEnv.NewGlobalRef(localRef);
-            JNIEnv.DeleteLocalRef(localRef);
-        }
-
-        static Delegate cb_isWXAppInstalled;
-
-        static Delegate GetIsWXAppInstalledHandler()
-        {
-            if (cb_isWXAppInstalled == null)
-                cb_isWXAppInstalled = JNINativeWrapper.CreateDelegate((_JniMarshal_PP_Z)n_IsWXAppInstalled);
-            return cb_isWXAppInstalled;
-        }
-
-        static bool n_IsWXAppInstalled(IntPtr jnienv, IntPtr native__this)
-        {
-            return GetObject<IWXAPI>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).IsWXAppInstalled;
         }
 
         public unsafe bool IsWXAppInstalled
         {
             get { return _members.InstanceMethods.InvokeAbstractBooleanMethod("isWXAppInstalled.()Z", this, null); }
-        }
-
-        static Delegate cb_registerApp_Ljava_lang_String_;
-
-        static Delegate GetRegisterApp_Ljava_lang_String_Handler()
-        {
-            if (cb_registerApp_Ljava_lang_String_ == null)
-                cb_registerApp_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate((_JniMarshal_PPL_Z)n_RegisterApp_Ljava_lang_String_);
-            return cb_registerApp_Ljava_lang_String_;
-        }
-
-        static bool n_RegisterApp_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-        {
-            var __this = GetObject<IWXAPI>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
-            return __this.RegisterApp(p0);
         }
 
         public unsafe bool RegisterApp(string p0)
@@ -146,22 +75,6 @@ namespace Com.Tencent.MM.Opensdk.Openapi
             }
         }
 
-        static Delegate cb_sendReq_Lcom_tencent_mm_opensdk_modelbase_BaseReq_;
-
-        static Delegate GetSendReq_Lcom_tencent_mm_opensdk_modelbase_BaseReq_Handler()
-        {
-            if (cb_sendReq_Lcom_tencent_mm_opensdk_modelbase_BaseReq_ == null)
-                cb_sendReq_Lcom_tencent_mm_opensdk_modelbase_BaseReq_ = JNINativeWrapper.CreateDelegate((_JniMarshal_PPL_Z)n_SendReq_Lcom_tencent_mm_opensdk_modelbase_BaseReq_);
-            return cb_sendReq_Lcom_tencent_mm_opensdk_modelbase_BaseReq_;
-        }
-
-        static bool n_SendReq_Lcom_tencent_mm_opensdk_modelbase_BaseReq_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-        {
-            var __this = GetObject<IWXAPI>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var p0 = GetObject<Com.Tencent.MM.Opensdk.Modelbase.BaseReq>(native_p0, JniHandleOwnership.DoNotTransfer);
-            return __this.SendReq(p0);
-        }
-
         public unsafe bool SendReq(Com.Tencent.MM.Opensdk.Modelbase.BaseReq p0)
         {
             try
@@ -175,23 +88,6 @@ namespace Com.Tencent.MM.Opensdk.Openapi
                 // The request must stay alive until Java has read its fields.
                 GC.KeepAlive(p0);
             }
-        }
-
-        static Delegate cb_handleIntent_Landroid_content_Intent_Lcom_tencent_mm_opensdk_openapi_IWXAPIEventHandler_;
-
-        static Delegate GetHandleIntent_Landroid_content_Intent_Lcom_tencent_mm_opensdk_openapi_IWXAPIEventHandler_Handler()
-        {
-            if (cb_handleIntent_Landroid_content_Intent_Lcom_tencent_mm_opensdk_openapi_IWXAPIEventHandler_ == null)
-                cb_handleIntent_Landroid_content_Intent_Lcom_tencent_mm_opensdk_openapi_IWXAPIEventHandler_ = JNINativeWrapper.CreateDelegate((_JniMarshal_PPLL_Z)n_HandleIntent_Landroid_content_Intent_Lcom_tencent_mm_opensdk_openapi_IWXAPIEventHandler_);
-            return cb_handleIntent_Landroid_content_Intent_Lcom_tencent_mm_opensdk_openapi_IWXAPIEventHandler_;
-        }
-
-        static bool n_HandleIntent_Landroid_content_Intent_Lcom_tencent_mm_opensdk_openapi_IWXAPIEventHandler_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
-        {
-            var __this = GetObject<IWXAPI>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var p0 = GetObject<Android.Content.Intent>(native_p0, JniHandleOwnership.DoNotTransfer);
-            var p1 = GetObject<IWXAPIEventHandler>(native_p1, JniHandleOwnership.DoNotTransfer);
-            return __this.HandleIntent(p0, p1);
         }
 
         public unsafe bool HandleIntent(Android.Content.Intent p0, IWXAPIEventHandler p1)

@@ -2,8 +2,6 @@ using Android.Runtime;
 using Java.Interop;
 
 using System;
-using System.ComponentModel;
-using System.Diagnostics;
 
 namespace Com.Tencent.MM.Opensdk.Openapi
 {
@@ -15,32 +13,6 @@ namespace Com.Tencent.MM.Opensdk.Openapi
     public class WXAPIFactory : Java.Lang.Object
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("com/tencent/mm/opensdk/openapi/WXAPIFactory", typeof(WXAPIFactory));
-
-        internal static IntPtr class_ref
-        {
-            get { return _members.JniPeerType.PeerReference.Handle; }
-        }
-
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public override JniPeerMembers JniPeerMembers
-        {
-            get { return _members; }
-        }
-
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override IntPtr ThresholdClass
-        {
-            get { return _members.JniPeerType.PeerReference.Handle; }
-        }
-
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override Type ThresholdType
-        {
-            get { return _members.ManagedPeerType; }
-        }
 
         internal WXAPIFactory(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {

@@ -9,62 +9,10 @@ namespace Com.Tencent.Android.Tpush {
 	public partial class XGPushManager : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/android/tpush/XGPushManager", typeof (XGPushManager));
 
-		internal static IntPtr class_ref {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		protected XGPushManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.android.tpush']/class[@name='XGPushManager.AccountInfo']"
 		[global::Android.Runtime.Register ("com/tencent/android/tpush/XGPushManager$AccountInfo", DoNotGenerateAcw=true)]
 		public partial class AccountInfo : global::Java.Lang.Object {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/android/tpush/XGPushManager$AccountInfo", typeof (AccountInfo));
-
-			internal static IntPtr class_ref {
-				get { return _members.JniPeerType.PeerReference.Handle; }
-			}
-
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-				get { return _members; }
-			}
-
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-			protected override IntPtr ThresholdClass {
-				get { return _members.JniPeerType.PeerReference.Handle; }
-			}
-
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-			protected override global::System.Type ThresholdType {
-				get { return _members.ManagedPeerType; }
-			}
-
-			protected AccountInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-			{
-			}
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.android.tpush']/class[@name='XGPushManager.AccountInfo']/constructor[@name='XGPushManager.AccountInfo' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String']]"
 			[Register (".ctor", "(ILjava/lang/String;)V", "")]
@@ -93,28 +41,6 @@ namespace Com.Tencent.Android.Tpush {
 		[global::Android.Runtime.Register ("com/tencent/android/tpush/XGPushManager$AccountType", DoNotGenerateAcw=true)]
 		public sealed partial class AccountType : global::Java.Lang.Enum {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/android/tpush/XGPushManager$AccountType", typeof (AccountType));
-
-			internal static IntPtr class_ref {
-				get { return _members.JniPeerType.PeerReference.Handle; }
-			}
-
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-				get { return _members; }
-			}
-
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-			protected override IntPtr ThresholdClass {
-				get { return _members.JniPeerType.PeerReference.Handle; }
-			}
-
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-			protected override global::System.Type ThresholdType {
-				get { return _members.ManagedPeerType; }
-			}
 
 			internal AccountType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{

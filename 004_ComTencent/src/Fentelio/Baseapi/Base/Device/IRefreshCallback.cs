@@ -1,4 +1,3 @@
-using System;
 using Android.Runtime;
 
 namespace Com.Tencent.Fentelio.Baseapi.Base.Device {

@@ -6,6 +6,10 @@ using System.Text;
 using System.Threading;
 using BrasaTo.Backend;
 using Microsoft.AspNetCore.Builder;
+using Xunit;
+
+// The phones share the server's state and the machine: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace BrasaTo.Tests
 {

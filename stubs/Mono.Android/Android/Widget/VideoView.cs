@@ -13,8 +13,6 @@ namespace Android.Widget
         {
         }
 
-        public bool IsPlaying { get; private set; }
-
         public void SetVideoURI(Android.Net.Uri uri)
         {
             this.uri = uri;
@@ -22,13 +20,11 @@ namespace Android.Widget
 
         public void Start()
         {
-            IsPlaying = true;
             Console.WriteLine("video: play " + uri);
         }
 
         public void Pause()
         {
-            IsPlaying = false;
             Console.WriteLine("video: pause " + uri);
         }
     }

@@ -24,6 +24,9 @@ namespace BrasaTo.Tests
 
         static string[] RequestsSince(int count) => Phone.State.Requests.Skip(count).ToArray();
 
+        // The update check of a start made after the request count was taken reached the server.
+        static bool VersionCheckedSince(int count) => Prepared.Until(() => RequestsSince(count).Any(r => r.StartsWith("GET /version")));
+
         [Fact]
         public void ANewerServerVersionAsksToUpdateAndOkOpensTheMarketThenNotAgainWithin48Hours() => WithServerVersion(new Version(1, 1, 0, 0), () =>
         {
@@ -36,7 +39,7 @@ namespace BrasaTo.Tests
             }
             var count = Phone.State.Requests.Count;
             using var again = new Phone(data);
-            Assert.True(Prepared.Until(() => RequestsSince(count).Any(r => r.StartsWith("GET /version")), 20000));
+            Assert.True(VersionCheckedSince(count));
             Assert.False(again.WaitFor("发现新版本", 2000));
         });
 
@@ -92,7 +95,7 @@ namespace BrasaTo.Tests
             using var phone = new Phone();
             Assert.True(phone.WaitFor("[PrivacyPage]"));
             Assert.True(Prepared.Until(() => RequestsSince(count).Contains("GET /sichuan/api/v1/member/graduate/years 200")));
-            Assert.True(Prepared.Until(() => RequestsSince(count).Any(r => r.StartsWith("GET /version"))));
+            Assert.True(VersionCheckedSince(count));
             Assert.False(phone.WaitFor("发现新版本", 2000));
         }
 
@@ -118,7 +121,7 @@ namespace BrasaTo.Tests
             }
             var count = Phone.State.Requests.Count;
             using var again = new Phone(data);
-            Assert.True(Prepared.Until(() => RequestsSince(count).Any(r => r.StartsWith("GET /version")), 20000));
+            Assert.True(VersionCheckedSince(count));
             Assert.False(again.WaitFor("WebStorage.deleteAllData", 2000));
         });
 

@@ -16,7 +16,7 @@ namespace BrasaTo.Launcher
 {
     public static class Program
     {
-        const string Help = "commands: tap <text or #n> | type <entry placeholder or index> <text> | back | open <url> | answer <button> | js <method> [argument] | wait <seconds> | sdk token <token> [carrier] | sdk fail <message> | wechat <auth code> | push | quit";
+        const string Help = "commands: tap <text or #n> | type <entry placeholder or index> <text> | back | open <url> | answer <button> | js <method> [argument] | wait <seconds> | sdk token <token> [carrier] | sdk fail <message> | sdk page | sdk tap <view id> | sdk unticked | sdk tokenfail <message> | sdk other | sdk x5 <true|false> | sdk download <code> | wechat <auth code> | push | quit";
         static string shown;
 
         /// <summary>Starts the app as Android does: the [Application] class made through its (IntPtr, JniHandleOwnership)
@@ -102,24 +102,51 @@ namespace BrasaTo.Launcher
             return true;
         }
 
-        /// <summary>The one-click login SDK calling back the app's latest callback: "token" (pre-login succeeds, the SDK's login
-        /// page hands over the token) or "fail" (pre-login fails).</summary>
+        /// <summary>The SDKs calling back the app's latest objects. One-click login: "token" (pre-login succeeds and its page
+        /// hands over the token), "fail" (pre-login fails), "page" (pre-login succeeds and the page shows the app's content
+        /// view), then on that page "tap" (a view of the content view), "unticked" (login with the agreement box unticked),
+        /// "tokenfail" and "other". X5: "x5" (its view init ends) and "download" (a core download ends).</summary>
         static bool Sdk(string[] a)
         {
-            var pre = JavaVM.Handed.OfType<Com.Rich.Oauth.Callback.IPreLoginCallback>().LastOrDefault();
-            if (pre == null || a.Length < 2 || a[0] != "token" && a[0] != "fail")
+            var pre = Latest<Com.Rich.Oauth.Callback.IPreLoginCallback>();
+            var x5 = Latest<Com.Tencent.Zenritro.Sdk.QbSdk.IPreInitCallback>();
+            var tbs = Latest<Com.Tencent.Zenritro.Sdk.ITbsListener>();
+            if (a.Length < 2 && a[0] != "page" && a[0] != "unticked" && a[0] != "other")
                 return false;
-            JavaVM.Handed.Remove(pre);
-            if (a[0] == "fail")
+            switch (a[0])
             {
-                pre.OnPreLoginFailure(a[1]);
-                return true;
+                case "x5" when x5 != null: x5.OnViewInitFinished(a[1] == "true"); return true;
+                case "download" when tbs != null && int.TryParse(a[1], out var code): tbs.OnDownloadFinish(code); return true;
+                case "fail" when pre != null: JavaVM.Handed.Remove(pre); pre.OnPreLoginFailure(a[1]); return true;
+                case "page" or "token" when pre != null: JavaVM.Handed.Remove(pre); pre.OnPreLoginSuccess(); break;
             }
-            pre.OnPreLoginSuccess();
-            var token = JavaVM.Handed.OfType<Com.Rich.Oauth.Callback.ITokenCallback>().LastOrDefault();
-            JavaVM.Handed.Remove(token);
-            token?.OnTokenSuccessResult(a[1], a.Length > 2 ? a[2] : "CM");
-            return token != null;
+            var token = Latest<Com.Rich.Oauth.Callback.ITokenCallback>();
+            var view = Latest<Android.Views.View>();
+            if (token == null)
+                return false;
+            switch (a[0])
+            {
+                case "page" when pre != null: Console.WriteLine("sdk page" + Texts(view)); return true;
+                case "token": JavaVM.Handed.Remove(token); token.OnTokenSuccessResult(a[1], a.Length > 2 ? a[2] : "CM"); return true;
+                case "tap": return typeof(BrasaTo.Droid.Resource.Id).GetField(a[1]) is { } id && view.FindViewById((int)id.GetRawConstantValue()) is { } v && v.PerformClick();
+                case "unticked": token.OnLoginClick(Application.Context, null); return true;
+                case "tokenfail": token.OnTokenFailureResult(a[1]); return true;
+                case "other": token.OnOtherLoginWayResult(); return true;
+            }
+            return false;
+        }
+
+        static T Latest<T>() => JavaVM.Handed.OfType<T>().LastOrDefault();
+
+        // A view and its children as " | id: text", the id by its name in the app's Resource.Id.
+        static string Texts(Android.Views.View view)
+        {
+            var id = typeof(BrasaTo.Droid.Resource.Id).GetFields().FirstOrDefault(f => Equals(f.GetRawConstantValue(), view.Id));
+            var line = id == null ? "" : " | " + id.Name + (view is Android.Widget.TextView text ? ": " + text.Text : "");
+            var group = view as Android.Views.ViewGroup;
+            for (var i = 0; i < (group?.ChildCount ?? 0); i++)
+                line += Texts(group.GetChildAt(i));
+            return line;
         }
 
         /// <summary>The WeChat app returning an auth result: it starts the app's WXEntryActivity, which hands its intent to the

@@ -69,6 +69,40 @@ namespace BrasaTo.Tests
             Assert.Contains("js: " + Phone.State.Sessions.Values.Last(s => s.User.Phone == "13812340001").Token, phone.Do("js getAccessToken"));
         }
 
+        // The SDK's page (after pre-login) shows the app's content view; its views and the page's callbacks close it or
+        // turn to another login.
+        [Fact]
+        public void TheOneClickPageShowsTheAppsViewsAndItsButtonsAndCallbacksTurnToTheOtherLogins()
+        {
+            using var phone = Start();
+            phone.Do("open jallebex://exit");
+            string Page()
+            {
+                phone.Do("tap 本机号码一键登录");
+                return phone.Do("sdk page");
+            }
+            Assert.Contains("sdk page | mBackBtn | mWxLoginView: 微信登录 | mQqLoginView: QQ登录 | mCurrentLoginProvider: ", Page());
+            var wx = phone.Do("sdk tap mWxLoginView");
+            Assert.Contains("jni: com/rich/oauth/core/RichAuth.closeOauthPage", wx);
+            Assert.True(phone.WaitFor("[LoginPageByPhone]"));
+            phone.Do("back");
+            Page();
+            Assert.Contains("jni: com/rich/oauth/core/RichAuth.closeOauthPage", phone.Do("sdk tap mQqLoginView"));
+            Assert.True(phone.WaitFor("toast: 您还没有安装微信"));
+            Page();
+            var back = phone.Do("sdk tap mBackBtn");
+            Assert.Contains("jni: com/rich/oauth/core/RichAuth.closeOauthPage", back);
+            Assert.DoesNotContain("[LoginPageByPhone]", back);
+            Page();
+            Assert.Contains("toast: 请阅读并勾选协议", phone.Do("sdk unticked"));
+            Assert.Contains("toast: 取号失败", phone.Do("sdk tokenfail 取号失败"));
+            Assert.True(phone.WaitFor("[LoginPageByPhone]"));
+            phone.Do("back");
+            Page();
+            phone.Do("sdk other");
+            Assert.True(phone.WaitFor("[LoginPageByPhone]"));
+        }
+
         [Fact]
         public void Job9_PhoneLoginByCodeRegistersTheNumberLoadsTheMemberAndBindsPush()
         {

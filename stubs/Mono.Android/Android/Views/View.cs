@@ -24,6 +24,13 @@ namespace Android.Views
 
         public event EventHandler Click;
 
+        // As Android's: raises Click; true when a handler was there.
+        public bool PerformClick()
+        {
+            Click?.Invoke(this, EventArgs.Empty);
+            return Click != null;
+        }
+
         public void SetBackground(Drawable background)
         {
             Background = background;

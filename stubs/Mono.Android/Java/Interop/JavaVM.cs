@@ -197,7 +197,7 @@ namespace Java.Interop
 			return type.Substring (1, type.Length - 2);
 		}
 
-		// The app's own objects handed to SDK calls (callbacks, event handlers), latest last: what a launcher playing the SDK calls back.
+		// The app's own objects handed to SDK calls (callbacks, event handlers, views it built), latest last: what a launcher playing the SDK calls back.
 		public static readonly List<IJavaPeerable> Handed = new List<IJavaPeerable> ();
 
 		// As Call below, first keeping the objects among the arguments (read by the signature's parameter types).
@@ -208,7 +208,7 @@ namespace Java.Interop
 				var start = k;
 				while (sig [k] == '[') k++;
 				k = sig [k] == 'L' ? sig.IndexOf (';', k) + 1 : k + 1;
-				if (sig [start] == 'L' && PeekPeer (*(IntPtr*) (args + i)) is IJavaPeerable p && p.GetType ().Assembly != typeof (JavaVM).Assembly)
+				if (sig [start] == 'L' && PeekPeer (*(IntPtr*) (args + i)) is IJavaPeerable p && (p.GetType ().Assembly != typeof (JavaVM).Assembly || p is Android.Views.View))
 					lock (gate) Handed.Add (p);
 			}
 			return Call (javaClass, member, receiver);

@@ -12,12 +12,12 @@ namespace Java.Interop
 			this.members = members;
 		}
 
-		IntPtr Call (string encodedMember) => JavaVM.Call (members.JniPeerTypeName, encodedMember, members.JniPeerTypeName);
+		unsafe IntPtr Call (string encodedMember, JniArgumentValue* parameters) => JavaVM.Call (members.JniPeerTypeName, encodedMember, members.JniPeerTypeName, parameters);
 
-		public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); }
-		public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); return default; }
-		public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); return default; }
-		public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember); return default; }
-		public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => new JniObjectReference (Call (encodedMember), JniObjectReferenceType.Local);
+		public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember, parameters); }
+		public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember, parameters); return default; }
+		public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember, parameters); return default; }
+		public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) { Call (encodedMember, parameters); return default; }
+		public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => new JniObjectReference (Call (encodedMember, parameters), JniObjectReferenceType.Local);
 	}
 }

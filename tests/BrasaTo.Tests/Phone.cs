@@ -32,13 +32,16 @@ namespace BrasaTo.Tests
         {
             DataDir = dataDir ?? Directory.CreateTempSubdirectory("brasato-").FullName;
             var dir = AppContext.BaseDirectory;
-            var info = new ProcessStartInfo("dotnet", $"exec --runtimeconfig \"{Path.Combine(dir, "BrasaTo.Tests.runtimeconfig.json")}\" --depsfile \"{Path.Combine(dir, "BrasaTo.Tests.deps.json")}\" \"{Path.Combine(dir, "BrasaTo.Launcher.dll")}\"")
+            // Standard error (the jni and Log lines) joins standard output in one pipe, so the lines come in the order
+            // they were written and a command's jni lines are in before the screen it prints after them.
+            var info = new ProcessStartInfo("sh")
             {
+                ArgumentList = { "-c", "exec \"$0\" \"$@\" 2>&1", "dotnet", "exec",
+                    "--runtimeconfig", Path.Combine(dir, "BrasaTo.Tests.runtimeconfig.json"),
+                    "--depsfile", Path.Combine(dir, "BrasaTo.Tests.deps.json"), Path.Combine(dir, "BrasaTo.Launcher.dll") },
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true,
-                RedirectStandardError = true,
                 StandardOutputEncoding = Encoding.UTF8,
-                StandardErrorEncoding = Encoding.UTF8,
                 WorkingDirectory = DataDir,
             };
             info.Environment["BRASATO_APPDATA"] = DataDir;
@@ -47,9 +50,7 @@ namespace BrasaTo.Tests
             info.Environment["BRASATO_LIVE_HOST_URL"] = ServerUrl + "/api/v1";
             process = Process.Start(info);
             process.OutputDataReceived += (s, e) => { if (e.Data != null) lock (output) output.AppendLine(e.Data); };
-            process.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (output) output.AppendLine(e.Data); };
             process.BeginOutputReadLine();
-            process.BeginErrorReadLine();
         }
 
         // All the program printed (screens, toasts, jni lines) since the last command.

@@ -214,13 +214,14 @@ namespace BrasaTo.Tests
         {
             Phone.State.AddUser("13812340008", "123456", 835, 854);
             using var phone = LoggedIn("13812340008");
+            Phone.State.User("13812340008").Members[0].ArtView = "show";
             phone.Do("open jallebex://switchusers");
             Assert.True(phone.WaitFor("button #1: 重庆 13812340008"));
             Assert.Contains("button #0: 天津 13812340008", phone.Output);
-            phone.Do("tap 重庆 13812340008");
-            Assert.True(phone.WaitFor("/chongqing/#/home"));
-            Assert.Equal(854, Phone.State.Sessions.Values.Last(s => s.User.Phone == "13812340008").Member.Province);
-            Assert.True(Requested("GET /chongqing/api/v1/art/personal/isArtView 200"));
+            phone.Do("tap 天津 13812340008");
+            Assert.True(phone.WaitFor("/tianjin/#/art/home"));
+            Assert.Equal(835, Phone.State.Sessions.Values.Last(s => s.User.Phone == "13812340008").Member.Province);
+            Assert.True(Requested("GET /tianjin/api/v1/art/personal/isArtView 200"));
             phone.Do("open jallebex://switchusers");
             Assert.True(phone.WaitFor("button #2: 取消"));
             Assert.DoesNotContain("[SelectUserPage]", phone.Do("tap 取消"));

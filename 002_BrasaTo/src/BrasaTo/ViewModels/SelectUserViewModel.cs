@@ -28,8 +28,7 @@ namespace BrasaTo.ViewModels
             {
                 UserService user = new UserService(this);
                 await user.Switch(Convert.ToInt64(s));
-                // Not awaited, so the art view state may still be loading when the page closes.
-                user.GetIsArtView();
+                await user.GetIsArtView();
                 await user.GetMember(0);
 
                 MessagingCenter.Instance.Send<object>(this, "WebUrl");

@@ -99,7 +99,7 @@ namespace BrasaTo
                 Device.BeginInvokeOnMainThread(async () =>
                 {
                     var uri = new Uri(url);
-                    var d = HttpUtility.ParseQueryString(WebUtility.UrlDecode(uri.Query));
+                    var d = HttpUtility.ParseQueryString(uri.Query);
                     if (d["weburl"] != null)
                     {
                         var appUrl = d[@"weburl"];

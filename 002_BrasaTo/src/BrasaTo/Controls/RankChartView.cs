@@ -89,11 +89,12 @@ namespace BrasaTo.Controls
             float startW = info.Width * 0.1f;
             // The 40 pixels left over are the top and bottom margins around the plot. The grid
             // lines start 10 pixels down and the labels sit 20 pixels below them.
-            float unitH = (info.Height - 40) / maxPerson;
-            var unitPer = (float)maxPerson / 6;
-            // Each axis step is rounded up to the next hundred in the same way. For example 400/6
-            // ≈ 66.7 becomes 100, so the six lines may not reach the top value.
+            var unitPer = (float)maxPerson / 5;
+            // Each axis step is rounded up to the next hundred in the same way. For example 400/5
+            // = 80 becomes 100, and the top value is then raised to five steps so the last line is 0.
             unitPer = (int)(100 - unitPer % 100 + unitPer);
+            maxPerson = 5 * unitPer;
+            float unitH = (info.Height - 40) / maxPerson;
             var maxScore = (int)Positions.Max(x => x.score);
             var minScore = (int)Positions.Min(x => x.score);
             float zero = 0;
@@ -116,8 +117,8 @@ namespace BrasaTo.Controls
             }
 
             List<SKPoint> points = new List<SKPoint>(maxScore - minScore);
-            // If every entry has the same score, the divisor is zero and unitW becomes infinite.
-            float unitW = (info.Width - 44 - startW) / (maxScore - minScore);
+            // If every entry has the same score, unitW is zero and all points share one X.
+            float unitW = maxScore == minScore ? 0 : (info.Width - 44 - startW) / (maxScore - minScore);
             foreach (var item in Positions)
             {
                 // A higher score lands further left. The X position counts from maxScore, not

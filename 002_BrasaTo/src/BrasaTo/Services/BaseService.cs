@@ -412,11 +412,14 @@ namespace BrasaTo.Services
 			{
 				baseViewModel.IsBusy = true;
 			}
-			// With no token, the previous Authorization header is left on the shared client rather
-			// than removed.
+			// With no token, the previous Authorization header is removed from the shared client.
 			if (!string.IsNullOrEmpty(AppSettings.Instance.AccessToken))
 			{
 				Http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("bearer", AppSettings.Instance.AccessToken);
+			}
+			else
+			{
+				Http.DefaultRequestHeaders.Authorization = null;
 			}
 		}
 

@@ -51,9 +51,13 @@ namespace BrasaTo.Services
 				return null;
             }
             var records = response.Data;
-            // Throws if Data has no "items" property, for example on a nonzero business code; this
-            // is not caught here.
-            records = records.GetProperty("items");
+            // Returns an empty list if Data has no "items" array, for example on a nonzero business
+            // code.
+            if (records.ValueKind != JsonValueKind.Object || !records.TryGetProperty("items", out var items) || items.ValueKind != JsonValueKind.Array)
+            {
+                return new List<VideoLiveDTO>();
+            }
+            records = items;
             // Deserialized without the shared options, so property names must match case exactly.
             return records.EnumerateArray().Select(x => JsonSerializer.Deserialize<VideoLiveDTO>(x)).ToList();
 		}

@@ -43,10 +43,9 @@ namespace BrasaTo.Services
             provinces = GetValueOrDefault("provinces", new List<ProvinceApiDTO>());
             refreshToken = GetValueOrDefault("refreshToken", "");
             accessToken = GetValueOrDefault("accessToken", "");
-            // The literal 0 is an int, so the generic call here is made with T as int. A stored
-            // long is parsed back as int, and a value above int.MaxValue makes the deserializer
-            // throw.
-            lastmember = GetValueOrDefault("lastmember", 0);
+            // The literal 0L is a long, so the generic call here is made with T as long. A stored
+            // long is parsed back as long, the same type that LastMember saves.
+            lastmember = GetValueOrDefault("lastmember", 0L);
             memberList = GetValueOrDefault("memberList", new List<UserMemberDTO>());
             anonymousGraduateYear = GetValueOrDefault("anonymousGraduateYear", (string)null);
             memberJson = GetValueOrDefault("memberJson", (string)null);

@@ -51,7 +51,7 @@ namespace BrasaTo.ViewModels
                     }
                     else if (m.Url[0] == '/')
                     {
-                        await Shell.Current.Navigation.PushModalAsync(new BrasaTo.Views.WebPage(AppSettings.WebUrl + "/" + AppSettings.Instance.ProvinceId + "/" + m.Url));
+                        await Shell.Current.Navigation.PushModalAsync(new BrasaTo.Views.WebPage(AppSettings.WebUrl + "/" + AppSettings.Instance.ProvinceId + m.Url));
                     }
                 }
             });

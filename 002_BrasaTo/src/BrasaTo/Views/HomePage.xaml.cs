@@ -21,6 +21,7 @@ namespace BrasaTo.Views
         readonly List<TabItem> tabs = new List<TabItem>();
 
         private long ExitTime = 0;
+        private long TapTime = 0;
         private int ClickCounter = 0;
         public HomePage()
         {
@@ -316,13 +317,18 @@ namespace BrasaTo.Views
                 privacy.ClickAgree += async (sender, e) => {
                     await Load();
                 };
-            }else if(AppSettings.Instance.AllowPrivacy)
+            }else if(AppSettings.Instance.AllowPrivacy && !(AppSettings.Instance.ProvinceApi == null && Navigation.ModalStack.Count == 0))
             {
                 DependencyService.Get<IApplicationSystemService>().Inite();
             }
             else if(AppSettings.Instance.ProvinceApi == null && Navigation.ModalStack.Count == 0)
             {
                 //需要选择省份访问代表
+                // The page appears twice at start-up, and agreeing opens the picker too: as there,
+                // LastVisited lets one picker open.
+                if (ProvincePage.LastVisited > DateTime.Now)
+                    return;
+                ProvincePage.LastVisited = DateTime.Now.AddSeconds(180);
                 var page = new ProvincePage();
                 await Navigation.PushModalAsync(page);
                 // The recursive call cannot loop here, because the modal stack is no longer empty.
@@ -419,11 +425,11 @@ namespace BrasaTo.Views
                 IniteTab(indextab);//change page
                 if (indextab == 0)//首页连续点击3次就刷新
                 {
-                    // Uses the same 2 s tick window as back-press exit and shares ExitTime with
-                    // it. The window is measured from the first tap, not the latest one. That tap
+                    // Uses the same 2 s tick window as back-press exit, kept in its own TapTime
+                    // field. The window is measured from the first tap, not the latest one. That tap
                     // resets the counter to 0, and each later tap inside the window adds one.
-                    if ((DateTime.Now.Ticks - ExitTime) > 20000000){
-                        ExitTime = DateTime.Now.Ticks;
+                    if ((DateTime.Now.Ticks - TapTime) > 20000000){
+                        TapTime = DateTime.Now.Ticks;
                         ClickCounter = 0;
                     }else{
                         ClickCounter ++;
@@ -437,8 +443,8 @@ namespace BrasaTo.Views
                             Toast.Show("页面已经刷新");
 
                             ClickCounter = 0;
-                            // Zeroing ExitTime makes the next tap start a fresh window.
-                            ExitTime = 0;
+                            // Zeroing TapTime makes the next tap start a fresh window.
+                            TapTime = 0;
                         }
                     }
                 }

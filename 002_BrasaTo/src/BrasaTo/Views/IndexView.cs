@@ -17,10 +17,17 @@ namespace BrasaTo.Views
             // Refresh stays disabled until OnParentSet has called Initialize on the view model.
             refresh.IsEnabled = false;
         }
+        bool initialized;
         protected override void OnParentSet()
         {
             base.OnParentSet();
+            if (Parent == null)
+                return;
+            ((View)Parent).SizeChanged -= OnSizeChanged;
             ((View)Parent).SizeChanged += OnSizeChanged;
+            if (initialized)
+                return;
+            initialized = true;
             (BindingContext as IndexViewModel)?.Initialize();
             refresh.IsEnabled = true;
         }
@@ -62,6 +69,8 @@ namespace BrasaTo.Views
                 var Y = view.TranslationY / Height;
 
                 AbsoluteLayout.SetLayoutBounds(view, new Rectangle(0.99,Y, 40, 40));
+                view.TranslationX = 0;
+                view.TranslationY = 0;
             }
         }
     }

@@ -54,7 +54,7 @@ namespace BrasaTo.Droid.Renders
                         shape.Paint.Color = borderEffect.BorderColor.ToAndroid();
                         layers.Add(shape);
                     }
-                    else if ((borderEffect.BorderType & BorderType.Left) != 0)
+                    if ((borderEffect.BorderType & BorderType.Left) != 0)
                     {
                         ShapeDrawable shape = new ShapeDrawable();
                         shape.SetBounds(-2, -2, 0, -2);
@@ -64,7 +64,7 @@ namespace BrasaTo.Droid.Renders
                         shape.Paint.Color = borderEffect.BorderColor.ToAndroid();
                         layers.Add(shape);
                     }
-                    else if ((borderEffect.BorderType & BorderType.Right) != 0)
+                    if ((borderEffect.BorderType & BorderType.Right) != 0)
                     {
                         ShapeDrawable shape = new ShapeDrawable();
                         shape.SetBounds(-2, 0, -2, -2);
@@ -74,7 +74,7 @@ namespace BrasaTo.Droid.Renders
                         shape.Paint.Color = borderEffect.BorderColor.ToAndroid();
                         layers.Add(shape);
                     }
-                    else if ((borderEffect.BorderType & BorderType.Bottom) != 0)
+                    if ((borderEffect.BorderType & BorderType.Bottom) != 0)
                     {
                         ShapeDrawable shape = new ShapeDrawable();
                         shape.SetBounds(-2, -2, -2, 0);

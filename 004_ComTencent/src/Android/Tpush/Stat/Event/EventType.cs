@@ -265,10 +265,10 @@ namespace Com.Tencent.Android.Tpush.Stat.Event
 
 		public unsafe int IntValue {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.android.tpush.stat.event']/class[@name='EventType']/method[@name='getIntValue' and count(parameter)=0]"
-			[Register ("GetIntValue", "()I", "")]
+			[Register ("getIntValue", "()I", "")]
 			get {
 				// This calls into Java on every read; the value is not cached on the managed side.
-				return _members.InstanceMethods.InvokeAbstractInt32Method ("GetIntValue.()I", this, null);
+				return _members.InstanceMethods.InvokeAbstractInt32Method ("getIntValue.()I", this, null);
 			}
 		}
 

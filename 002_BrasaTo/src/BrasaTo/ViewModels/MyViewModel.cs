@@ -182,9 +182,9 @@ namespace BrasaTo.ViewModels
                             return;
                         }
 
-                        // Url already starts with '/', so the joined address has a double slash,
-                        // e.g. base + "/51//#/userCenter/scores".
-                        await Shell.Current.Navigation.PushModalAsync(new BrasaTo.Views.WebPage(AppSettings.WebUrl + "/" + AppSettings.Instance.ProvinceId + "/" + m.Url));
+                        // Url already starts with '/', so it joins the province path as it is,
+                        // e.g. base + "/51/#/userCenter/scores".
+                        await Shell.Current.Navigation.PushModalAsync(new BrasaTo.Views.WebPage(AppSettings.WebUrl + "/" + AppSettings.Instance.ProvinceId + m.Url));
                         // Not awaited: the member is reloaded in the background after the web page
                         // opens.
                         var res = new UserService(this).GetMember(0);

@@ -153,6 +153,9 @@ namespace BrasaTo.Tests
                 Assert.DoesNotContain("页面已经刷新", phone.Do("tap 首页"));
             Assert.DoesNotContain("页面已经刷新", phone.Do("tap 首页"));
             Assert.Contains("toast: 页面已经刷新", phone.Do("tap 首页"));
+            // A home tap does not count as the first back press.
+            phone.Do("tap 首页");
+            Assert.Contains("toast: 再按一次退出页面", phone.Do("back"));
         }
 
         [Fact]
@@ -174,6 +177,8 @@ namespace BrasaTo.Tests
             using var phone = Home();
             Assert.Contains("Share.RequestAsync: 分享标题 http://x.example/a?b=1",
                 phone.Do("open jallebex://share?weburl=http%3A%2F%2Fx.example%2Fa%3Fb%3D1&title=%E5%88%86%E4%BA%AB%E6%A0%87%E9%A2%98"));
+            Assert.Contains("Share.RequestAsync: 分享标题 http://x.example/a?b=1&c=2",
+                phone.Do("open jallebex://share?weburl=http%3A%2F%2Fx.example%2Fa%3Fb%3D1%26c%3D2&title=%E5%88%86%E4%BA%AB%E6%A0%87%E9%A2%98"));
             Assert.Contains("Launcher.OpenAsync: weixin://dl/x?y=1", phone.Do("open jallebex://launch?weixin%3A%2F%2Fdl%2Fx%3Fy%3D1"));
         }
 

@@ -59,12 +59,19 @@ namespace BrasaTo.Tests
             Phone.State.Provinces.Add(new Province { name = "测试省", id = "ceshi", value = 9999 });
             try
             {
-                using var phone = new Phone();
-                Assert.True(phone.WaitFor("button #4: 同意"));
-                phone.Do("tap 同意");
-                Assert.True(phone.WaitFor("[ProvincePage] (over it)"));
-                Assert.True(phone.WaitFor(") 测试省"));
-                Assert.Contains(") " + Year, phone.Output);
+                string data;
+                using (var phone = new Phone())
+                {
+                    Assert.True(phone.WaitFor("button #4: 同意"));
+                    phone.Do("tap 同意");
+                    Assert.True(phone.WaitFor("[ProvincePage] (over it)"));
+                    Assert.True(phone.WaitFor(") 测试省"));
+                    Assert.Contains(") " + Year, phone.Output);
+                    data = phone.DataDir;
+                }
+                // Left before a province was picked, the next start opens the picker again.
+                using var again = new Phone(data);
+                Assert.True(again.WaitFor("[ProvincePage] (over it)"));
             }
             finally { Phone.State.Provinces.RemoveAll(p => p.id == "ceshi"); }
         }

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BrasaTo.Tests
 {
-    // Home (jobs 4, 6, 7): the tab bar, the links the web page opens and the JS bridge, played on a phone that has
+    // Home: the tab bar, the links the web page opens and the JS bridge, played on a phone that has
     // consented and chosen 四川 and a year; the web page's part is played with `open <url>` and `js <method> [arg]`.
     public class HomeTests
     {

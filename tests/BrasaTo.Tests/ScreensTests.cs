@@ -4,7 +4,7 @@ using Xunit;
 
 namespace BrasaTo.Tests
 {
-    // Jobs 15-19 (video detail, web page, debugging page, push, platform services) and the rules they rest on. Each test
+    // Video detail, web page, debugging page, push and platform services, and the rules they rest on. Each test
     // starts from a copy of a data folder where the privacy consent was given and Sichuan picked.
     public class ScreensTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace BrasaTo.Tests
 {
-    // Jobs 8-14 (sign-in) and the rules they rest on. Each test starts from a copy of a data folder where the privacy
+    // Sign-in and the rules it rests on. Each test starts from a copy of a data folder where the privacy
     // consent was given and Tianjin picked, so the SDKs and WeChat are set up at start and the API points at the server.
     public class SignInTests
     {
@@ -48,7 +48,7 @@ namespace BrasaTo.Tests
         }
 
         [Fact]
-        public void Job8_OneClickLoginHandsTheSdkTokenToTheServerAndFailureOpensPhoneLogin()
+        public void OneClickLoginHandsTheSdkTokenToTheServerAndFailureOpensPhoneLogin()
         {
             using var phone = Start();
             phone.Do("open jallebex://exit");
@@ -104,7 +104,7 @@ namespace BrasaTo.Tests
         }
 
         [Fact]
-        public void Job9_PhoneLoginByCodeRegistersTheNumberLoadsTheMemberAndBindsPush()
+        public void PhoneLoginByCodeRegistersTheNumberLoadsTheMemberAndBindsPush()
         {
             using var phone = AtPhoneLogin("13812340002");
             phone.Do("tap #5");
@@ -120,7 +120,7 @@ namespace BrasaTo.Tests
         }
 
         [Fact]
-        public void Job9_PasswordLoginAndTheServersMessageForAWrongPassword()
+        public void PasswordLoginAndTheServersMessageForAWrongPassword()
         {
             Phone.State.AddUser("13812340003", "secret1", 835);
             using var phone = AtPhoneLogin("13812340003");
@@ -134,7 +134,7 @@ namespace BrasaTo.Tests
         }
 
         [Fact]
-        public void Job9_TestCodeOpensTheDebuggingPage()
+        public void TestCodeOpensTheDebuggingPage()
         {
             using var phone = AtPhoneLogin("13812340004");
             phone.Do("type 1 TESTJBL");
@@ -142,7 +142,7 @@ namespace BrasaTo.Tests
         }
 
         [Fact]
-        public void Job10_ForgetPasswordLogsInWithTheCodeThenSetsANewPassword()
+        public void ForgetPasswordLogsInWithTheCodeThenSetsANewPassword()
         {
             using var phone = AtPhoneLogin("13812340005");
             Assert.Contains("[ForgetPasswordPage]", phone.Do("tap 找回密码"));
@@ -160,7 +160,7 @@ namespace BrasaTo.Tests
         }
 
         [Fact]
-        public void Job11_WeChatResultLogsInABoundOpenIdAndSendsAnUnboundOneToPhoneLogin()
+        public void WeChatResultLogsInABoundOpenIdAndSendsAnUnboundOneToPhoneLogin()
         {
             using var phone = Start();
             phone.Do("open jallebex://exit");
@@ -192,7 +192,7 @@ namespace BrasaTo.Tests
         }
 
         [Fact]
-        public void Job12_CardLoginNeedingAPhoneOpensBindPhoneAndBindingLogsIn()
+        public void CardLoginNeedingAPhoneOpensBindPhoneAndBindingLogsIn()
         {
             var card = new Card { Number = "JB20250001", AuthCode = "888888", Province = 1 };
             Phone.State.Cards.Add(card);
@@ -210,7 +210,7 @@ namespace BrasaTo.Tests
         }
 
         [Fact]
-        public void Job13_SwitchMemberChangesTokenProvinceAndArtViewAndCancelCloses()
+        public void SwitchMemberChangesTokenProvinceAndArtViewAndCancelCloses()
         {
             Phone.State.AddUser("13812340008", "123456", 835, 854);
             using var phone = LoggedIn("13812340008");
@@ -228,7 +228,7 @@ namespace BrasaTo.Tests
         }
 
         [Fact]
-        public void Job14_LogoutClearsTheTokensAndShowsTheLoginPage()
+        public void LogoutClearsTheTokensAndShowsTheLoginPage()
         {
             Phone.State.AddUser("13812340009", "123456", 835);
             using var phone = LoggedIn("13812340009");

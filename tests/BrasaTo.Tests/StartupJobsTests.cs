@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BrasaTo.Tests
 {
-    // Jobs 2 (update check), 3 (privacy consent) and 5 (province picker), then the rules they rest on.
+    // The update check, the privacy consent and the province picker, then the rules they rest on.
     public class StartupJobsTests
     {
         static readonly string Year = Prepared.Year;

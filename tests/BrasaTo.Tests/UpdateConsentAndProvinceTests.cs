@@ -10,7 +10,7 @@ using Xunit;
 namespace BrasaTo.Tests
 {
     // The update check, the privacy consent and the province picker, then the rules they rest on.
-    public class StartupJobsTests
+    public class UpdateConsentAndProvinceTests
     {
         static readonly string Year = Prepared.Year;
 

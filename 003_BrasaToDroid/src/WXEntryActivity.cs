@@ -28,14 +28,14 @@ namespace BrasaTo.Droid
         {
             switch (resp.ErrorCode)
             {
-                case (int)BaseResp.ErrCode.ErrOk:
+                case BaseResp.ErrCode.ErrOk:
                     // Only auth responses are handled; other successful responses just close the
                     // activity.
                     if (resp is SendAuth.Resp)
                     {
                         SendAuth.Resp authResp = (SendAuth.Resp)resp;
 
-                        if (authResp.ErrorCode == (int)BaseResp.ErrCode.ErrOk)
+                        if (authResp.ErrorCode == BaseResp.ErrCode.ErrOk)
                         {
                             var AuthCode = authResp.Code;
                             AppShell.WxLogin(new WeChatLogin()
@@ -46,13 +46,13 @@ namespace BrasaTo.Droid
                         }
                     }
                     break;
-                case (int)BaseResp.ErrCode.ErrUserCancel:
+                case BaseResp.ErrCode.ErrUserCancel:
                     break;
-                case (int)BaseResp.ErrCode.ErrAuthDenied:
+                case BaseResp.ErrCode.ErrAuthDenied:
                     break;
-                case (int)BaseResp.ErrCode.ErrSentFailed:
+                case BaseResp.ErrCode.ErrSentFailed:
                     break;
-                case (int)BaseResp.ErrCode.ErrCommon:
+                case BaseResp.ErrCode.ErrCommon:
                     break;
             }
             Finish();

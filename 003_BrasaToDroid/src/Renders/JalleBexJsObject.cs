@@ -58,7 +58,7 @@ namespace BrasaTo.Droid.Renders
         [Export("noticesPersonal"), JavascriptInterface]
         public void NoticesPersonal(string json)
         {
-            if (json == null || json.ToString() == "undefined") return;
+            if (json == null || json == "undefined") return;
 
             JsonNode node = System.Text.Json.JsonSerializer.Deserialize<JsonNode>(json);
             if (node != null && node["key"].GetValue<string>() == "isArtView")
@@ -83,9 +83,9 @@ namespace BrasaTo.Droid.Renders
         [Export("setAccessToken"), JavascriptInterface]
         public void SetAccessToken(string token)
         {
-            if (token == null || token.ToString() == "undefined") return;
-            var isChange = AppSettings.Instance.AccessToken != token.ToString();
-            AppSettings.Instance.AccessToken = token.ToString();
+            if (token == null || token == "undefined") return;
+            var isChange = AppSettings.Instance.AccessToken != token;
+            AppSettings.Instance.AccessToken = token;
             if (isChange)
             {
                 this.RefreshMember();

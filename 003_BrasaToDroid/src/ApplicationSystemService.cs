@@ -163,8 +163,7 @@ namespace BrasaTo.Droid
         public string GetFentelioToken()
         {
             // Can be null or empty until FENTELIO registration has completed.
-            string token = XGPushConfig.GetToken(MainActivity.CurrentMainActivity);
-            return token;
+            return XGPushConfig.GetToken(MainActivity.CurrentMainActivity);
         }
 
         public void InstallNewVersionApp()

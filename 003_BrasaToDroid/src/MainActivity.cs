@@ -131,8 +131,7 @@ namespace BrasaTo.Droid
                 configs.Add("use_speedy_classloader", true);
                 configs.Add("use_dexloader_service", true);
 
-                IDictionary<string, Java.Lang.Object> map = configs;
-                QbSdk.InitTbsSettings(map);
+                QbSdk.InitTbsSettings(configs);
 
 
                 QbSdk.SetTbsListener(new Tbls(this.ApplicationContext));

@@ -37,10 +37,9 @@ namespace BrasaTo.Droid
 
                         if (authResp.ErrorCode == BaseResp.ErrCode.ErrOk)
                         {
-                            var AuthCode = authResp.Code;
                             AppShell.WxLogin(new WeChatLogin()
                             {
-                                Code = AuthCode,
+                                Code = authResp.Code,
                                 ClientType = ClientType.AndroidWechat,
                             });
                         }

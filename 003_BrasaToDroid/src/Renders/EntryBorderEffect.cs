@@ -48,8 +48,7 @@ namespace BrasaTo.Droid.Renders
                     {
                         ShapeDrawable shape = new ShapeDrawable();
                         shape.SetBounds(0, -2, -2, -2);
-                        var sharp = new Android.Graphics.Drawables.Shapes.RectShape();
-                        shape.Shape = sharp;
+                        shape.Shape = new Android.Graphics.Drawables.Shapes.RectShape();
                         shape.Paint.SetStyle(Paint.Style.Fill);
                         shape.Paint.Color = borderEffect.BorderColor.ToAndroid();
                         layers.Add(shape);
@@ -58,8 +57,7 @@ namespace BrasaTo.Droid.Renders
                     {
                         ShapeDrawable shape = new ShapeDrawable();
                         shape.SetBounds(-2, -2, 0, -2);
-                        var sharp = new Android.Graphics.Drawables.Shapes.RectShape();
-                        shape.Shape = sharp;
+                        shape.Shape = new Android.Graphics.Drawables.Shapes.RectShape();
                         shape.Paint.SetStyle(Paint.Style.Fill);
                         shape.Paint.Color = borderEffect.BorderColor.ToAndroid();
                         layers.Add(shape);
@@ -68,8 +66,7 @@ namespace BrasaTo.Droid.Renders
                     {
                         ShapeDrawable shape = new ShapeDrawable();
                         shape.SetBounds(-2, 0, -2, -2);
-                        var sharp = new Android.Graphics.Drawables.Shapes.RectShape();
-                        shape.Shape = sharp;
+                        shape.Shape = new Android.Graphics.Drawables.Shapes.RectShape();
                         shape.Paint.SetStyle(Paint.Style.Fill);
                         shape.Paint.Color = borderEffect.BorderColor.ToAndroid();
                         layers.Add(shape);
@@ -78,8 +75,7 @@ namespace BrasaTo.Droid.Renders
                     {
                         ShapeDrawable shape = new ShapeDrawable();
                         shape.SetBounds(-2, -2, -2, 0);
-                        var sharp = new Android.Graphics.Drawables.Shapes.RectShape();
-                        shape.Shape = sharp;
+                        shape.Shape = new Android.Graphics.Drawables.Shapes.RectShape();
                         shape.Paint.SetStyle(Paint.Style.Fill);
                         shape.Paint.Color = borderEffect.BorderColor.ToAndroid();
                         layers.Add(shape);

@@ -101,8 +101,7 @@ namespace BrasaTo.Droid.Renders
         [Export("getAnonymousGraduateYear"), JavascriptInterface]
         public string GetAnonymousGraduateYear()
         {
-            var val = AppSettings.Instance.AnonymousGraduateYear;
-            return val;
+            return AppSettings.Instance.AnonymousGraduateYear;
         }
 
 

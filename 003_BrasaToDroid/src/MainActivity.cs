@@ -161,7 +161,7 @@ namespace BrasaTo.Droid
             public void OnDownloadFinish(int p0)
             {
                 // 100 is treated as success; any other code resets the X5 state.
-                if (p0 != 100)
+                if (p0 != TbsListenerErrorCode.DownloadSuccess)
                 {
                     QbSdk.Reset(context);
                 }

@@ -156,7 +156,7 @@ namespace BrasaTo.Launcher
             var n = JavaVM.Handed.Count;
             Application.Context.StartActivity(new Intent(Application.Context, typeof(BrasaTo.Droid.WXEntryActivity)).AddFlags(ActivityFlags.NewTask));
             var handler = JavaVM.Handed.Skip(n).OfType<Com.Tencent.MM.Opensdk.Openapi.IWXAPIEventHandler>().LastOrDefault();
-            handler?.OnResp(new Com.Tencent.MM.Opensdk.Modelmsg.SendAuth.Resp { ErrorCode = 0, Code = code });
+            handler?.OnResp(new Com.Tencent.MM.Opensdk.Modelmsg.SendAuth.Resp { ErrorCode = Com.Tencent.MM.Opensdk.Modelbase.BaseResp.ErrCode.ErrOk, Code = code });
             return handler != null;
         }
 

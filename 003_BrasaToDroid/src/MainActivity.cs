@@ -36,14 +36,14 @@ namespace BrasaTo.Droid
             // Physical screen size in density-independent units, for example 1080 px at density 3
             // gives 360.
             var wm = GetSystemService("window").JavaCast<IWindowManager>();
-            var m = new DisplayMetrics();
-            wm.DefaultDisplay.GetRealMetrics(m);
-            int width = m.WidthPixels;
-            int height = m.HeightPixels;
-            float den = m.Density;
+            var metrics = new DisplayMetrics();
+            wm.DefaultDisplay.GetRealMetrics(metrics);
+            int width = metrics.WidthPixels;
+            int height = metrics.HeightPixels;
+            float density = metrics.Density;
 
-            App.ScreenWidth = width / den;
-            App.ScreenHeight = height / den;
+            App.ScreenWidth = width / density;
+            App.ScreenHeight = height / density;
             // Assigned before base.OnCreate so that services called during Forms start-up can find
             // the activity.
             CurrentMainActivity = this;

@@ -46,20 +46,20 @@ namespace BrasaTo.ViewModels
                 // Taps during the countdown are ignored.
                 if (CountDown > 0)
                     return;
-                bool isSms = false;
+                bool useVoiceCode = false;
                 // From the second request on, the user may choose a voice call; declining falls
                 // through to a normal SMS.
                 if (ReSend>0)
                 {
-                   isSms = await Xamarin.Forms.Shell.Current
+                   useVoiceCode = await Xamarin.Forms.Shell.Current
                         .DisplayAlert("收不到验证码?", "是否尝试下语音验证码?","是","否,再发一次短信验证码");
-                    if(isSms)
+                    if(useVoiceCode)
                     {
                         await UserServices.SendSmsVoice(TelPhone.Trim());
                         Toast.Show("你将收到来自950000000语音电话,\r\n可能会被电话标记诈骗电话，请放心接听。");
                     }
                 }
-                if (!isSms)
+                if (!useVoiceCode)
                 {
                     var response = await UserServices.SendSmsCode(TelPhone.Trim());
                     // A failed SMS returns before the resend count or the countdown changes.

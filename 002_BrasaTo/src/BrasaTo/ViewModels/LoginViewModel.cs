@@ -202,21 +202,21 @@ namespace BrasaTo.ViewModels
                             // always gets "hide" here and never "show".
                             if (AppSettings.Instance.IsArtView == ArtViewEnum.never)
                             {
-                                string strRst = "never";
+                                string isArtView = "never";
 
                                 if (AppSettings.Instance.Member.IsArt == true)
                                 {
                                     if (AppSettings.Instance.IsArtView == ArtViewEnum.never)
                                     {
-                                        strRst = "hide";
+                                        isArtView = "hide";
                                     }
                                     else
                                     {
-                                        strRst = "show";
+                                        isArtView = "show";
                                     }
                                 }
 
-                                UserServices.SetIsArtView(strRst);
+                                UserServices.SetIsArtView(isArtView);
                             }
                         });
 

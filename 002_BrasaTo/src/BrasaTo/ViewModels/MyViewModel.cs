@@ -80,11 +80,11 @@ namespace BrasaTo.ViewModels
         {
             get
             {
-                var strRst = AppSettings.Instance.Member.AvatarUrl;
+                var avatarUrl = AppSettings.Instance.Member.AvatarUrl;
 
-                if (!string.IsNullOrEmpty(strRst))
+                if (!string.IsNullOrEmpty(avatarUrl))
                 {
-                    return strRst;
+                    return avatarUrl;
                 }
 
                 return "https://img.exam-helper.example/new2/default_avatar.png";
@@ -230,28 +230,28 @@ namespace BrasaTo.ViewModels
             SwitchUsersCommand = new Command(async (u) =>
             {
                 var service = new UserService(this);
-                var MemberList = await service.GetMemberList();
+                var memberList = await service.GetMemberList();
 
                 // A null or empty list ends the command silently.
-                if (MemberList == null || MemberList.Count == 0)
+                if (memberList == null || memberList.Count == 0)
                 {
                     return;
                 }
 
                 // One account: the label is refreshed so it hides, since the fresh list may be
                 // shorter than before.
-                if (MemberList.Count == 1)
+                if (memberList.Count == 1)
                 {
                     OnPropertyChanged(nameof(SwitchLabelVisible));
                     Toast.Show("您暂无切换账号可用!");
                     return;
                 }
 
-                var action = await Shell.Current.DisplayActionSheet("请选择账号", "取消", "", MemberList.Select(x => x.DisplayName).ToArray());
+                var action = await Shell.Current.DisplayActionSheet("请选择账号", "取消", "", memberList.Select(x => x.DisplayName).ToArray());
 
                 // Accounts are matched by display name, so with equal names the first one is
                 // picked; cancel returns text that matches none.
-                var member = MemberList.FirstOrDefault(x => x.DisplayName == action);
+                var member = memberList.FirstOrDefault(x => x.DisplayName == action);
                 if (member != null)
                 {
                     // The province is changed before switching so the menus rebuilt here match the

@@ -26,10 +26,10 @@ namespace BrasaTo.ViewModels
 
             SelectedCommand = new Command(async (s) =>
             {
-                UserService user = new UserService(this);
-                await user.Switch(Convert.ToInt64(s));
-                await user.GetIsArtView();
-                await user.GetMember(0);
+                UserService userService = new UserService(this);
+                await userService.Switch(Convert.ToInt64(s));
+                await userService.GetIsArtView();
+                await userService.GetMember(0);
 
                 MessagingCenter.Instance.Send<object>(this, "WebUrl");
                 await PopPage();
@@ -54,12 +54,12 @@ namespace BrasaTo.ViewModels
 
         internal async override System.Threading.Tasks.Task Initialize()
         {
-            var user = new UserService(this);
+            var userService = new UserService(this);
 
             // The list is fetched only when missing or empty; a cached list is reused as is.
             if (AppSettings.Instance.MemberList == null || AppSettings.Instance.MemberList.Count == 0)
             {
-                await user.GetMemberList();
+                await userService.GetMemberList();
             }
 
             Members = AppSettings.Instance.MemberList;

@@ -99,11 +99,11 @@ namespace BrasaTo
                 Device.BeginInvokeOnMainThread(async () =>
                 {
                     var uri = new Uri(url);
-                    var d = HttpUtility.ParseQueryString(uri.Query);
-                    if (d["weburl"] != null)
+                    var query = HttpUtility.ParseQueryString(uri.Query);
+                    if (query["weburl"] != null)
                     {
-                        var appUrl = d[@"weburl"];
-                        var title = d[@"title"];
+                        var appUrl = query[@"weburl"];
+                        var title = query[@"title"];
 
                         await Share.RequestAsync(new ShareTextRequest
                         {
@@ -117,8 +117,8 @@ namespace BrasaTo
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    var provincePage = new SelectUserPage();
-                    await Shell.Current.Navigation.PushModalAsync(provincePage);
+                    var selectUserPage = new SelectUserPage();
+                    await Shell.Current.Navigation.PushModalAsync(selectUserPage);
                 });
             }
             else if (url.StartsWith("jallebex://exit")) //退出登录
@@ -145,17 +145,17 @@ namespace BrasaTo
                 Device.BeginInvokeOnMainThread(async () =>
                 {
                     url = WebUtility.UrlDecode(url.Substring("jallebex://url?".Length));
-                    var d = false;
+                    var open = false;
                     if (System.IO.Path.HasExtension(url))
                     {
-                        d = await Shell.Current.DisplayAlert("下载文件", "是否需要下载该文件?", "确定并下载", "取消");
+                        open = await Shell.Current.DisplayAlert("下载文件", "是否需要下载该文件?", "确定并下载", "取消");
                     }
                     else
                     {
-                        d = true;
+                        open = true;
                     }
 
-                    if (d)
+                    if (open)
                     {
                         await Browser.OpenAsync(url);
                     }

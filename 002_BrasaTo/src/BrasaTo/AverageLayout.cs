@@ -52,7 +52,7 @@ namespace BrasaTo.Views
 
             //计算出每项的平均宽度
             width = widthConstraint;
-            var rowNumber = (width / (Children.Where(c => c.IsVisible)).Count());
+            var itemWidth = (width / (Children.Where(c => c.IsVisible)).Count());
             
             foreach (View child in Children.Where(c => c.IsVisible))
             {
@@ -63,7 +63,7 @@ namespace BrasaTo.Views
 
                 lineRequestHeight = Math.Max(lineRequestHeight, childHeight);
                 
-                lineRequestWidth= Math.Max(lineRequestWidth, rowNumber);
+                lineRequestWidth= Math.Max(lineRequestWidth, itemWidth);
 
                 if (doLayout)
                 {
@@ -71,13 +71,13 @@ namespace BrasaTo.Views
                     var region = new Rectangle(
                         realX,
                         realY,
-                        rowNumber,
+                        itemWidth,
                         (childHeight));
 
                     LayoutChildIntoBoundingRegion(child, region);
                 }
 
-                realX += rowNumber;
+                realX += itemWidth;
 
                 if (realX - x > widthConstraint)
                 {

@@ -139,18 +139,18 @@ namespace BrasaTo.Controls
             // SKPointMode.Lines joins the points in pairs, 0–1, 2–3 and so on, so it is not a
             // continuous polyline.
             canvas.DrawPoints(SKPointMode.Lines, points.ToArray(), paint);
-            using (var path2 = new SKPaint())
+            using (var fillPaint = new SKPaint())
             {
                 // The smallest Y is the point with the most people. The gradient starts there, so
                 // the darkest colour sits at the peak.
                 var max = points.OrderBy(x => x.Y).First();
-                path2.Shader = SKShader.CreateLinearGradient(
+                fillPaint.Shader = SKShader.CreateLinearGradient(
                     new SKPoint(max.X, max.Y),
                     new SKPoint(max.X, info.Height),
                     new SKColor[] { Color.ToSKColor(), SKColors.White },
                     new float[] { 0, 0.8f },
                     SKShaderTileMode.Clamp);
-                canvas.DrawPath(path, path2);
+                canvas.DrawPath(path, fillPaint);
             }
             if (Score > 0)
             {
@@ -201,10 +201,10 @@ namespace BrasaTo.Controls
                     {
                         rectPaint.Color = Xamarin.Forms.Color.FromHex("#dfeffb").ToSKColor();
                         rectPaint.ImageFilter = SKImageFilter.CreateDropShadow(2, 2, 5, 5, SKColors.LightGray, SKDropShadowImageFilterShadowMode.DrawShadowAndForeground, null, null);
-                        var rw = textPaint.MeasureText($"排位  {pos.position}");
+                        var textWidth = textPaint.MeasureText($"排位  {pos.position}");
                         // The badge is placed to the right of the dot. Its width depends on the
                         // measured text, but the text itself starts at x+90.
-                        var rect = new SKRect(x + 80 - rw / 2, y + textPaint.TextSize / 2 - textPaint.TextSize - 10, x + 70 + rw, y + textPaint.TextSize);
+                        var rect = new SKRect(x + 80 - textWidth / 2, y + textPaint.TextSize / 2 - textPaint.TextSize - 10, x + 70 + textWidth, y + textPaint.TextSize);
                         var rx = 5;
                         var ry = 5;
                         using (var path = new SKPath())

@@ -10,9 +10,9 @@ namespace BrasaTo.Controls
         public static readonly BindableProperty ColorProperty =
            BindableProperty.Create("Color", typeof(Color), typeof(RiskLabel), propertyChanged: (bindable, oldValue, newValue) =>
            {
-               var bar = (RiskLabel)bindable;
-               bar.boxView.Color = (Color)newValue;
-               ChangeLabel(bar);
+               var riskLabel = (RiskLabel)bindable;
+               riskLabel.boxView.Color = (Color)newValue;
+               ChangeLabel(riskLabel);
            });
 
         public Color Color
@@ -32,8 +32,8 @@ namespace BrasaTo.Controls
             label.FormattedText = new FormattedString();
             // The placeholder is wrapped so the split on braces isolates it as a "$#$" item. Any
             // other brace group loses its braces and is emitted as plain text.
-            var arr = riskLabel.TextFormat.Replace("{0}", "{$#$}").Split(new char[] { '{', '}' });
-            arr.ToList().ForEach(item =>
+            var parts = riskLabel.TextFormat.Replace("{0}", "{$#$}").Split(new char[] { '{', '}' });
+            parts.ToList().ForEach(item =>
             {
                 if (item == "$#$")
                 {

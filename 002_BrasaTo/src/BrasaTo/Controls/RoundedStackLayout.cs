@@ -8,7 +8,7 @@ namespace BrasaTo.Controls
        BindableProperty.Create("CornerRadius", typeof(double), typeof(RoundedStackLayout), propertyChanged: (bindable, oldValue, newValue) =>
        {
            // The cast result is not used yet, so changing CornerRadius has no visual effect here.
-           var line = (RoundedStackLayout)bindable;
+           var layout = (RoundedStackLayout)bindable;
        });
 
         public double CornerRadius

@@ -134,10 +134,10 @@ namespace BrasaTo.Services
                     // If the member's region value matches a known province other than the current
                     // one, the active region and its base URL switch to it. Nothing switches while
                     // no region is selected yet.
-                    var province = AppSettings.Instance.Provinces.FirstOrDefault(c => c.value == member.Province);
-                    if (province != null && AppSettings.Instance.ProvinceApi != null && AppSettings.Instance.ProvinceApi.value != AppSettings.Instance.Member.Province)
+                    var memberProvince = AppSettings.Instance.Provinces.FirstOrDefault(c => c.value == member.Province);
+                    if (memberProvince != null && AppSettings.Instance.ProvinceApi != null && AppSettings.Instance.ProvinceApi.value != AppSettings.Instance.Member.Province)
                     {
-                        AppSettings.Instance.ProvinceApi = province;
+                        AppSettings.Instance.ProvinceApi = memberProvince;
                     }
                 }
                 AddOrUpdateValue("member", member);

@@ -60,7 +60,7 @@ namespace BrasaTo.Services
                 if (result == null)
                 {
                     result = new ResponseResult<GradeYearDTO[]>();
-                    List<string> List = new List<string>();
+                    List<string> years = new List<string>();
                     var now = DateTime.Now.Year;
                     // From September on, the first year offered is next year. For example, October
                     // 2024 gives 2025 to 2028, and May 2024 gives 2024 to 2027.
@@ -68,9 +68,9 @@ namespace BrasaTo.Services
                         now++;
                     for (int i = 0; i < 4; i++)
                     {
-                        List.Add((i + now).ToString());
+                        years.Add((i + now).ToString());
                     }
-                    result.Data = List.Select(x => new GradeYearDTO
+                    result.Data = years.Select(x => new GradeYearDTO
                     {
                         Year = x,
                         Enable = true,

@@ -70,8 +70,8 @@ namespace BrasaTo.Views
                     //province need  change
                     if(AppSettings.Instance.ProvinceApi == null){
                         Device.BeginInvokeOnMainThread(async () => {
-                            ProvincePage pr = new ProvincePage();
-                            await Shell.Current.Navigation.PushModalAsync(pr);
+                            ProvincePage provincePage = new ProvincePage();
+                            await Shell.Current.Navigation.PushModalAsync(provincePage);
                         });
                         return;
                     }
@@ -252,7 +252,7 @@ namespace BrasaTo.Views
         /// <param name="url">URL.</param>
         private void UrlChanged(string url)
         {
-            var idex = -1;
+            var tabIndex = -1;
             for (int i = 0; i < tabs.Count; i++)
             {
                 foreach(var path in tabs[i].UrlPatch)
@@ -261,7 +261,7 @@ namespace BrasaTo.Views
                     // highest tab index wins.
                     if(url.EndsWith(path))
                     {
-                        idex = i;
+                        tabIndex = i;
                         break;
                     }
                 }
@@ -278,9 +278,9 @@ namespace BrasaTo.Views
             }
             // A URL that matches no tab hides the whole bar. This also lets the back button use
             // web history, because that branch needs the bar hidden.
-            if (idex >= 0)
+            if (tabIndex >= 0)
             {
-                IniteTab(idex);
+                IniteTab(tabIndex);
                 if (!Tab.IsVisible)
                 {
                     Tab.IsVisible = true;

@@ -88,8 +88,8 @@ namespace BrasaTo.Views
         {
             AppSettings.Instance.ProvinceApi = (sender as RadioButton)?.BindingContext as ProvinceApiDTO;
             //仅仅四川与重庆有艺术类
-            string[] iscontains = new string[] { "sichuan", "chongqing" };
-            if (iscontains.Contains(AppSettings.Instance.ProvinceApi.id))
+            string[] artProvinceIds = new string[] { "sichuan", "chongqing" };
+            if (artProvinceIds.Contains(AppSettings.Instance.ProvinceApi.id))
             {
                 pnStuType.IsVisible = true;//首先显示文字
                 //单独处理重庆的

@@ -68,8 +68,8 @@ namespace BrasaTo.Views
             {
                 // The "as" cast and null-conditional calls make this a no-op if the context is not
                 // a BaseViewModel or has no ReturnCommand.
-                var m = this.BindingContext as BaseViewModel;
-                m?.ReturnCommand?.Execute(null);
+                var viewModel = this.BindingContext as BaseViewModel;
+                viewModel?.ReturnCommand?.Execute(null);
             }
         }
     }

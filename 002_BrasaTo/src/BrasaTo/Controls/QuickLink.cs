@@ -148,7 +148,7 @@ namespace BrasaTo.Controls
             };
             Grid.SetRow(label, 1);
             TapGesture = new TapGestureRecognizer { Command = Command, CommandParameter = CommandParameter };
-            (Content as View).GestureRecognizers.Add(TapGesture);
+            Content.GestureRecognizers.Add(TapGesture);
         }
     }
 }

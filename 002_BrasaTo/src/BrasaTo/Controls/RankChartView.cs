@@ -89,7 +89,7 @@ namespace BrasaTo.Controls
             float startW = info.Width * 0.1f;
             // The 40 pixels left over are the top and bottom margins around the plot. The grid
             // lines start 10 pixels down and the labels sit 20 pixels below them.
-            var unitPer = (float)maxPerson / 5;
+            var unitPer = maxPerson / 5;
             // Each axis step is rounded up to the next hundred in the same way. For example 400/5
             // = 80 becomes 100, and the top value is then raised to five steps so the last line is 0.
             unitPer = (int)(100 - unitPer % 100 + unitPer);

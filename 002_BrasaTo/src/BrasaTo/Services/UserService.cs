@@ -49,20 +49,20 @@ namespace BrasaTo.Services
             var result = await HttpGet<ResponseResult<JsonElement>>(url);
             if (result.Code == 202)
             {
-                JsonElement elementOpenId = (JsonElement)result.Data;
+                JsonElement elementOpenId = result.Data;
                 AppSettings.OpenID = elementOpenId.ToString();
             }
 
             if (result.Code == 0)
             {
-                var resultData = result.Data as JsonElement?;
-                if (resultData.Value.ValueKind == JsonValueKind.Object)
+                var resultData = result.Data;
+                if (resultData.ValueKind == JsonValueKind.Object)
                 {
                     var resultObj = new LoginResultDTO()
                     {
-                        Province = resultData.Value.GetProperty("Province".ToLower()).GetString(),
-                        AccessToken = resultData.Value.GetProperty("AccessToken".ToCamel()).GetString(),
-                        RefreshToken = resultData.Value.GetProperty("RefreshToken".ToCamel()).GetString()
+                        Province = resultData.GetProperty("Province".ToLower()).GetString(),
+                        AccessToken = resultData.GetProperty("AccessToken".ToCamel()).GetString(),
+                        RefreshToken = resultData.GetProperty("RefreshToken".ToCamel()).GetString()
                     };
                     ProvinceChanged(resultObj.Province);
                     AppSettings.Instance.AccessToken = resultObj.AccessToken;

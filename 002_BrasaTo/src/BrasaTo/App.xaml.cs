@@ -34,7 +34,7 @@ namespace BrasaTo
                 userService.GetMemberList();
                 userService.GetIsArtView();
                 userService.BindFENTELIO();
-                var member = await userService.GetMember(0);
+                await userService.GetMember(0);
             }
 
             var staticResService = new StaticResService();

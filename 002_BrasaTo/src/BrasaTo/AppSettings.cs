@@ -60,7 +60,7 @@ namespace BrasaTo
             // Does nothing when signed out; the member request is started but not awaited.
             if (!IsAuthenticated) return;
             var userService = new Services.UserService(null);
-            var member = userService.GetMember(0);
+            userService.GetMember(0);
         }
 
         public const string WebScoketUrl = "wss://chat.vendor.example:8089";

@@ -113,8 +113,6 @@ namespace BrasaTo.Controls
         }
         private void OnSizeChanged(object sender, EventArgs e)
         {
-            var w = ((View)sender).Width;
-            var h = ((View)sender).Height;
             // Equal side margins trim the gradient to a square so the mask stays round: 120 wide
             // by 42 high gives 39 each side, leaving 42 by 42.
             gradient.Margin = new Thickness((gradient.Width - gradient.Height) / 2, 0);

@@ -78,8 +78,7 @@ namespace BrasaTo.Services
                 }
                 // Only years marked Enable are returned. This path does not cache the list in
                 // Years, so the next call requests it again.
-                var list = result.Data.Where(x => x.Enable).Select(x => x.Year).ToList();
-                return list;
+                return result.Data.Where(x => x.Enable).Select(x => x.Year).ToList();
             }
             catch (Exception)
             {

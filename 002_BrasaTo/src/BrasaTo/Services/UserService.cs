@@ -373,8 +373,7 @@ namespace BrasaTo.Services
         public async Task<ResponseResult> Reset(string passwd)
         {
             var url = $"{BaseUrl}/api/v1/user/pwd/new/reset";
-            var result = await HttpPut<ResponseResult>(url, new { passwd = passwd });
-            return result;
+            return await HttpPut<ResponseResult>(url, new { passwd = passwd });
         }
         #endregion
     }

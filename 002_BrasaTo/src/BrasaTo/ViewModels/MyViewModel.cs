@@ -187,7 +187,7 @@ namespace BrasaTo.ViewModels
                         await Shell.Current.Navigation.PushModalAsync(new BrasaTo.Views.WebPage(AppSettings.WebUrl + "/" + AppSettings.Instance.ProvinceId + m.Url));
                         // Not awaited: the member is reloaded in the background after the web page
                         // opens.
-                        var res = new UserService(this).GetMember(0);
+                        new UserService(this).GetMember(0);
                     }
                     else
                     {

@@ -215,10 +215,9 @@ namespace BrasaTo.Views
                 var onplat = ((OnPlatform < string >) font.Value).Platforms.FirstOrDefault(x => x.Platform.Contains(Device.RuntimePlatform));
 
                 
-                var layity = this.Tab;
-                for (int i = 0; i < layity.Children.Count; i++)
+                for (int i = 0; i < Tab.Children.Count; i++)
                 {
-                    var layout = (StackLayout)layity.Children[i];
+                    var layout = (StackLayout)Tab.Children[i];
                     layout.BackgroundColor = Color.Default;
                     var image = layout.Children.First() as Image;
                     if (image != null && image.Source is FontImageSource && ((FontImageSource)image.Source).Glyph != tabs[i].Glyph)
@@ -240,8 +239,7 @@ namespace BrasaTo.Views
                             Color = i == column ? Color.FromHex("#0077C0") : Color.FromHex("#888888"),
                         };
 
-                        var texr = (layout.Children.Last() as Label);
-                        texr.TextColor = i == column ? Color.FromHex("#0077C0") : Color.FromHex("#888888");
+                        label.TextColor = i == column ? Color.FromHex("#0077C0") : Color.FromHex("#888888");
                     }
                 }
             });

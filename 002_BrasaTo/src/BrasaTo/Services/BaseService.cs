@@ -388,7 +388,7 @@ namespace BrasaTo.Services
 				if (value.GetInt32() != 0)
 				{
 					// Code 32 clears the stored sign-in state, as a 401 does.
-					if (value.GetInt32() == 32)
+					if (value.GetInt32() == (int)BussinessCodes.InfoModified)
 					{
 						AppSettings.Instance.AccessToken = null;
 						AppSettings.Instance.RefreshToken = null;

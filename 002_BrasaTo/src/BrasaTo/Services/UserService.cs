@@ -47,7 +47,7 @@ namespace BrasaTo.Services
             }
             var url = $"{BaseUrl}/api/v1/user/auth/platform/openid/{input.Code}/{sourceInt}";
             var result = await HttpGet<ResponseResult<JsonElement>>(url);
-            if (result.Code == 202)
+            if (result.Code == (int)Models.Enums.BussinessCodes.AccountNotExist)
             {
                 JsonElement elementOpenId = result.Data;
                 AppSettings.OpenID = elementOpenId.ToString();

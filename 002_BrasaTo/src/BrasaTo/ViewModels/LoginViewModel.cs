@@ -254,7 +254,7 @@ namespace BrasaTo.ViewModels
                 UserServices.GetMember();
                 UserServices.GetMemberList();
             }
-            else if (result.Code == 202)
+            else if (result.Code == (int)BussinessCodes.AccountNotExist)
             {
                 // Already logged in, so the WeChat account is bound to the current user instead of
                 // logging in.

@@ -83,10 +83,8 @@ namespace BrasaTo
                     Toast.Show("请先退出登录,再切换省份!");
                     return true;
                 }
-                if (ProvincePage.LastVisited > DateTime.Now)
+                if (!ProvincePage.MayOpen())
                     return true;
-
-                ProvincePage.LastVisited = DateTime.Now.AddSeconds(180);
 
                 Device.BeginInvokeOnMainThread(async () =>
                 {

@@ -322,11 +322,10 @@ namespace BrasaTo.Views
             else if(AppSettings.Instance.ProvinceApi == null && Navigation.ModalStack.Count == 0)
             {
                 //需要选择省份访问代表
-                // The page appears twice at start-up, and agreeing opens the picker too: as there,
-                // LastVisited lets one picker open.
-                if (ProvincePage.LastVisited > DateTime.Now)
+                // The page appears twice at start-up, and agreeing opens the picker too: one picker
+                // opens.
+                if (!ProvincePage.MayOpen())
                     return;
-                ProvincePage.LastVisited = DateTime.Now.AddSeconds(180);
                 var page = new ProvincePage();
                 await Navigation.PushModalAsync(page);
                 // The recursive call cannot loop here, because the modal stack is no longer empty.

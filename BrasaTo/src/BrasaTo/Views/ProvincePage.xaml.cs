@@ -16,6 +16,18 @@ namespace BrasaTo.Views
     public partial class ProvincePage
     {
         public static DateTime LastVisited = DateTime.MinValue;
+
+        /// <summary>
+        /// False while a picker opened in the last 180 s has not been submitted; otherwise marks
+        /// one as opening now.
+        /// </summary>
+        public static bool MayOpen()
+        {
+            if (LastVisited > DateTime.Now)
+                return false;
+            LastVisited = DateTime.Now.AddSeconds(180);
+            return true;
+        }
         public List<ProvinceApiDTO> Provinces   { get; set; }
         public List<string>         Years       { get; set; }
         public List<string>         StudentTypes{ get; set; }

@@ -69,6 +69,21 @@ namespace BrasaTo.Tests
             Assert.Contains("js: " + Phone.State.Sessions.Values.Last(s => s.User.Phone == "13812340001").Token, phone.Do("js getAccessToken"));
         }
 
+        // A one-click login, then a WeChat result that binds, ending while the province picker (whose context is no view
+        // model) is on top: the first does not crash the app, the second goes on to return to the home.
+        [Fact]
+        public void LoginAndBindThatEndOverTheProvincePickerFinish()
+        {
+            using var phone = Start();
+            phone.Do("open jallebex://login");
+            Assert.Contains("[ProvincePage]", phone.Do("open jallebex://selectprovince"));
+            var shown = phone.Do("sdk token cm13812340021");
+            Assert.True(Requested("POST /tianjin/api/v1/user/rapid/login 200"));
+            Assert.DoesNotContain("crash", shown + phone.Do("wait 1"));
+            Assert.Contains("toast: 绑定成功", phone.Do("wechat wxcode3"));
+            Assert.DoesNotContain("[ProvincePage]", phone.Do("wait 1"));
+        }
+
         // The SDK's page (after pre-login) shows the app's content view; its views and the page's callbacks close it or
         // turn to another login.
         [Fact]

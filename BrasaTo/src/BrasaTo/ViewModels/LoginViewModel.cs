@@ -244,8 +244,7 @@ namespace BrasaTo.ViewModels
         {
             var service = new UserService(null);
             var result = await service.LoginByWxCode(login);
-            // vm may be null when the current page's context is not a BaseViewModel; the final
-            // Initialize call uses it without a check.
+            // vm is null when the current page's context is not a BaseViewModel.
             var vm = Shell.Current.CurrentPage.BindingContext as BaseViewModel;
 
             if (result.Code == 0 && vm != null)
@@ -264,7 +263,8 @@ namespace BrasaTo.ViewModels
                     await UserServices.ThirdBindDTO();
 
                     Toast.Show("绑定成功");
-                    vm.IsUnAuthorized = false;
+                    if (vm != null)
+                        vm.IsUnAuthorized = false;
                 }
                 else
                 {
@@ -278,7 +278,8 @@ namespace BrasaTo.ViewModels
 
             await Shell.Current.Navigation.PopToRootAsync();
             MessagingCenter.Instance.Send<object>(this, "WebUrl");
-            await vm.Initialize();
+            if (vm != null)
+                await vm.Initialize();
         }
 
         public void RapiLogin()
@@ -307,7 +308,8 @@ namespace BrasaTo.ViewModels
 
                     // "WebUrl" is sent even when the token login failed.
                     MessagingCenter.Instance.Send<object>(this, "WebUrl");
-                    await vm.Initialize();
+                    if (vm != null)
+                        await vm.Initialize();
                 }
             }, async (arg) =>
             {

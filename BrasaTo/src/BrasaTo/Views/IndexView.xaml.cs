@@ -8,14 +8,8 @@ using Xamarin.Forms.Xaml;
 
 namespace BrasaTo.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class IndexView : ContentView
     {
-        public IndexView()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// The banner template binds each image to its item's "ImgUrl" at a fixed 100-unit height.
         /// </summary>
